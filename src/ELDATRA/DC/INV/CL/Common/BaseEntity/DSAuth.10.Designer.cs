@@ -1,0 +1,790 @@
+namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class DSAuth : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class Fdi045aDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi045aRow FindByVPFNOENCODEFINVCODE(string VPFNO, string ENCODE, string FINVCODE) {
+                return ((Fdi045aRow)(this.Rows.Find(new object[] {
+                            VPFNO,
+                            ENCODE,
+                            FINVCODE})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi045aDataTable cln = ((Fdi045aDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi045aDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnVPFNO = base.Columns["VPFNO"];
+                this.columnENCODE = base.Columns["ENCODE"];
+                this.columnAMTUSD = base.Columns["AMTUSD"];
+                this.columnFERNO = base.Columns["FERNO"];
+                this.columnSEQNO = base.Columns["SEQNO"];
+                this.columnFINVCODE = base.Columns["FINVCODE"];
+                this.columnFINVNAME = base.Columns["FINVNAME"];
+                this.columnCTRCODE = base.Columns["CTRCODE"];
+                this.columnCTRNAME = base.Columns["CTRNAME"];
+                this.columnCUR = base.Columns["CUR"];
+                this.columnCURNAME = base.Columns["CURNAME"];
+                this.columnAMT = base.Columns["AMT"];
+                this.columnAMTREG = base.Columns["AMTREG"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnVPFNO = new global::System.Data.DataColumn("VPFNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVPFNO);
+                this.columnENCODE = new global::System.Data.DataColumn("ENCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENCODE);
+                this.columnAMTUSD = new global::System.Data.DataColumn("AMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTUSD);
+                this.columnFERNO = new global::System.Data.DataColumn("FERNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFERNO);
+                this.columnSEQNO = new global::System.Data.DataColumn("SEQNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQNO);
+                this.columnFINVCODE = new global::System.Data.DataColumn("FINVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVCODE);
+                this.columnFINVNAME = new global::System.Data.DataColumn("FINVNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVNAME);
+                this.columnCTRCODE = new global::System.Data.DataColumn("CTRCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCTRCODE);
+                this.columnCTRNAME = new global::System.Data.DataColumn("CTRNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCTRNAME);
+                this.columnCUR = new global::System.Data.DataColumn("CUR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCUR);
+                this.columnCURNAME = new global::System.Data.DataColumn("CURNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCURNAME);
+                this.columnAMT = new global::System.Data.DataColumn("AMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMT);
+                this.columnAMTREG = new global::System.Data.DataColumn("AMTREG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTREG);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnVPFNO,
+                                this.columnENCODE,
+                                this.columnFINVCODE}, true));
+                this.columnVPFNO.AllowDBNull = false;
+                this.columnVPFNO.MaxLength = 18;
+                this.columnENCODE.AllowDBNull = false;
+                this.columnENCODE.MaxLength = 9;
+                this.columnAMTUSD.AllowDBNull = false;
+                this.columnFERNO.AllowDBNull = false;
+                this.columnSEQNO.AllowDBNull = false;
+                this.columnFINVCODE.AllowDBNull = false;
+                this.columnFINVCODE.MaxLength = 12;
+                this.columnFINVNAME.AllowDBNull = false;
+                this.columnFINVNAME.MaxLength = 128;
+                this.columnCTRCODE.AllowDBNull = false;
+                this.columnCTRCODE.MaxLength = 3;
+                this.columnCTRNAME.AllowDBNull = false;
+                this.columnCTRNAME.MaxLength = 128;
+                this.columnCUR.AllowDBNull = false;
+                this.columnCUR.MaxLength = 3;
+                this.columnCURNAME.AllowDBNull = false;
+                this.columnCURNAME.MaxLength = 128;
+                this.columnAMT.AllowDBNull = false;
+                this.columnAMTREG.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi045aRow NewFdi045aRow() {
+                return ((Fdi045aRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Fdi045aRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Fdi045aRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.nh != null)) {
+                    this.nh(this, new Fdi045aRowChangeEvent(((Fdi045aRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ng != null)) {
+                    this.ng(this, new Fdi045aRowChangeEvent(((Fdi045aRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.nj != null)) {
+                    this.nj(this, new Fdi045aRowChangeEvent(((Fdi045aRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ni != null)) {
+                    this.ni(this, new Fdi045aRowChangeEvent(((Fdi045aRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveFdi045aRow(Fdi045aRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DSAuth ds = new DSAuth();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Fdi045aDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class Fdi046DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnVPFNO;
+            
+            private global::System.Data.DataColumn columnVALIDTO;
+            
+            private global::System.Data.DataColumn columnAMT;
+            
+            private global::System.Data.DataColumn columnAMTREG;
+            
+            private global::System.Data.DataColumn columnAMTUSD;
+            
+            private global::System.Data.DataColumn columnENCODE1;
+            
+            private global::System.Data.DataColumn columnENNAME1;
+            
+            private global::System.Data.DataColumn columnSAFECODE1;
+            
+            private global::System.Data.DataColumn columnSAFENAME1;
+            
+            private global::System.Data.DataColumn columnFEREGNO;
+            
+            private global::System.Data.DataColumn columnFERVALIDTO;
+            
+            private global::System.Data.DataColumn columnACCAMTREG;
+            
+            private global::System.Data.DataColumn columnBTYPE;
+            
+            private global::System.Data.DataColumn columnACCAMTUSD;
+            
+            private global::System.Data.DataColumn columnSAFESTS;
+            
+            private global::System.Data.DataColumn columnHSAFECODE;
+            
+            private global::System.Data.DataColumn columnHSAFENAME;
+            
+            private global::System.Data.DataColumn columnOPERCODE;
+            
+            private global::System.Data.DataColumn columnOPERATOR;
+            
+            private global::System.Data.DataColumn columnCONTACT;
+            
+            private global::System.Data.DataColumn columnTEL;
+            
+            private global::System.Data.DataColumn columnOPERDATE;
+            
+            private global::System.Data.DataColumn columnREVCODE;
+            
+            private global::System.Data.DataColumn columnENCODE;
+            
+            private global::System.Data.DataColumn columnREVIEW;
+            
+            private global::System.Data.DataColumn columnREVDATE;
+            
+            private global::System.Data.DataColumn columnAPPERCODE;
+            
+            private global::System.Data.DataColumn columnAPPER;
+            
+            private global::System.Data.DataColumn columnAPPDATE;
+            
+            private global::System.Data.DataColumn columnAUDITSTS;
+            
+            private global::System.Data.DataColumn columnAUDITDATE;
+            
+            private global::System.Data.DataColumn columnREMARK;
+            
+            private global::System.Data.DataColumn columnDESDATE;
+            
+            private global::System.Data.DataColumn columnDESCODE;
+            
+            private global::System.Data.DataColumn columnENNAME;
+            
+            private global::System.Data.DataColumn columnDESER;
+            
+            private global::System.Data.DataColumn columnSAFECODE;
+            
+            private global::System.Data.DataColumn columnSAFENAME;
+            
+            private global::System.Data.DataColumn columnCAPSOURCE;
+            
+            private global::System.Data.DataColumn columnCUR;
+            
+            private global::System.Data.DataColumn columnCURNAME;
+            
+            private Fdi046RowChangeEventHandler fdi046RowChangingHandler;
+            
+            private Fdi046RowChangeEventHandler fdi046RowChangedHandler;
+            
+            private Fdi046RowChangeEventHandler fdi046RowDeletingHandler;
+            
+            private Fdi046RowChangeEventHandler fdi046RowDeletedHandler;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi046DataTable() {
+                this.TableName = "Fdi046";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi046DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi046DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VPFNOColumn {
+                get {
+                    return this.columnVPFNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VALIDTOColumn {
+                get {
+                    return this.columnVALIDTO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTColumn {
+                get {
+                    return this.columnAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTREGColumn {
+                get {
+                    return this.columnAMTREG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTUSDColumn {
+                get {
+                    return this.columnAMTUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENCODE1Column {
+                get {
+                    return this.columnENCODE1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENNAME1Column {
+                get {
+                    return this.columnENNAME1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFECODE1Column {
+                get {
+                    return this.columnSAFECODE1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAME1Column {
+                get {
+                    return this.columnSAFENAME1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FEREGNOColumn {
+                get {
+                    return this.columnFEREGNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERVALIDTOColumn {
+                get {
+                    return this.columnFERVALIDTO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCAMTREGColumn {
+                get {
+                    return this.columnACCAMTREG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BTYPEColumn {
+                get {
+                    return this.columnBTYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCAMTUSDColumn {
+                get {
+                    return this.columnACCAMTUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFESTSColumn {
+                get {
+                    return this.columnSAFESTS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HSAFECODEColumn {
+                get {
+                    return this.columnHSAFECODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HSAFENAMEColumn {
+                get {
+                    return this.columnHSAFENAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERCODEColumn {
+                get {
+                    return this.columnOPERCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERATORColumn {
+                get {
+                    return this.columnOPERATOR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTACTColumn {
+                get {
+                    return this.columnCONTACT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TELColumn {
+                get {
+                    return this.columnTEL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERDATEColumn {
+                get {
+                    return this.columnOPERDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVCODEColumn {
+                get {
+                    return this.columnREVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENCODEColumn {
+                get {
+                    return this.columnENCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVIEWColumn {
+                get {
+                    return this.columnREVIEW;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVDATEColumn {
+                get {
+                    return this.columnREVDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPERCODEColumn {
+                get {
+                    return this.columnAPPERCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPERColumn {
+                get {
+                    return this.columnAPPER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPDATEColumn {
+                get {
+                    return this.columnAPPDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AUDITSTSColumn {
+                get {
+                    return this.columnAUDITSTS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AUDITDATEColumn {
+                get {
+                    return this.columnAUDITDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REMARKColumn {
+                get {
+                    return this.columnREMARK;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESDATEColumn {
+                get {
+                    return this.columnDESDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESCODEColumn {
+                get {
+                    return this.columnDESCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENNAMEColumn {
+                get {
+                    return this.columnENNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESERColumn {
+                get {
+                    return this.columnDESER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFECODEColumn {
+                get {
+                    return this.columnSAFECODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAMEColumn {
+                get {
+                    return this.columnSAFENAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CAPSOURCEColumn {
+                get {
+                    return this.columnCAPSOURCE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURColumn {
+                get {
+                    return this.columnCUR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURNAMEColumn {
+                get {
+                    return this.columnCURNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi046Row this[int index] {
+                get {
+                    return ((Fdi046Row)(this.Rows[index]));
+                }
+            }
+            
+            public event Fdi046RowChangeEventHandler Fdi046RowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.fdi046RowChangingHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.fdi046RowChangingHandler -= value;
+                }
+            }
+            
+            public event Fdi046RowChangeEventHandler Fdi046RowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.fdi046RowChangedHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.fdi046RowChangedHandler -= value;
+                }
+            }
+            
+            public event Fdi046RowChangeEventHandler Fdi046RowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.fdi046RowDeletingHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.fdi046RowDeletingHandler -= value;
+                }
+            }
+            
+            public event Fdi046RowChangeEventHandler Fdi046RowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.fdi046RowDeletedHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.fdi046RowDeletedHandler -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi046Row(Fdi046Row row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi046Row AddFdi046Row(string VPFNO, System.DateTime VALIDTO, double AMT, double AMTREG, double AMTUSD, string ENCODE1, string ENNAME1, string SAFECODE1, string SAFENAME1, string FEREGNO, System.DateTime FERVALIDTO, double ACCAMTREG, string BTYPE, double ACCAMTUSD, string SAFESTS, string HSAFECODE, string HSAFENAME, string OPERCODE, string OPERATOR, string CONTACT, string TEL, System.DateTime OPERDATE, string REVCODE, string ENCODE, string REVIEW, System.DateTime REVDATE, string APPERCODE, string APPER, System.DateTime APPDATE, string AUDITSTS, System.DateTime AUDITDATE, string REMARK, System.DateTime DESDATE, string DESCODE, string ENNAME, string DESER, string SAFECODE, string SAFENAME, string CAPSOURCE, string CUR, string CURNAME) {
+                Fdi046Row rowFdi046Row = ((Fdi046Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        VPFNO,
+                        VALIDTO,
+                        AMT,
+                        AMTREG,
+                        AMTUSD,
+                        ENCODE1,
+                        ENNAME1,
+                        SAFECODE1,
+                        SAFENAME1,
+                        FEREGNO,
+                        FERVALIDTO,
+                        ACCAMTREG,
+                        BTYPE,
+                        ACCAMTUSD,
+                        SAFESTS,
+                        HSAFECODE,
+                        HSAFENAME,
+                        OPERCODE,
+                        OPERATOR,
+                        CONTACT,
+                        TEL,
+                        OPERDATE,
+                        REVCODE,
+                        ENCODE,
+                        REVIEW,
+                        REVDATE,
+                        APPERCODE,
+                        APPER,
+                        APPDATE,
+                        AUDITSTS,
+                        AUDITDATE,
+                        REMARK,
+                        DESDATE,
+                        DESCODE,
+                        ENNAME,
+                        DESER,
+                        SAFECODE,
+                        SAFENAME,
+                        CAPSOURCE,
+                        CUR,
+                        CURNAME};
+                rowFdi046Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowFdi046Row);
+                return rowFdi046Row;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi046Row FindByVPFNO(string VPFNO) {
+                return ((Fdi046Row)(this.Rows.Find(new object[] {
+                            VPFNO})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi046DataTable cln = ((Fdi046DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi046DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnVPFNO = base.Columns["VPFNO"];
+                this.columnVALIDTO = base.Columns["VALIDTO"];
+                this.columnAMT = base.Columns["AMT"];
+                this.columnAMTREG = base.Columns["AMTREG"];
+                this.columnAMTUSD = base.Columns["AMTUSD"];
+                this.columnENCODE1 = base.Columns["ENCODE1"];
+                this.columnENNAME1 = base.Columns["ENNAME1"];
+                this.columnSAFECODE1 = base.Columns["SAFECODE1"];
+                this.columnSAFENAME1 = base.Columns["SAFENAME1"];
+                this.columnFEREGNO = base.Columns["FEREGNO"];
+                this.columnFERVALIDTO = base.Columns["FERVALIDTO"];
+                this.columnACCAMTREG = base.Columns["ACCAMTREG"];
+                this.columnBTYPE = base.Columns["BTYPE"];
+                this.columnACCAMTUSD = base.Columns["ACCAMTUSD"];
+                this.columnSAFESTS = base.Columns["SAFESTS"];
+                this.columnHSAFECODE = base.Columns["HSAFECODE"];
+                this.columnHSAFENAME = base.Columns["HSAFENAME"];
+                this.columnOPERCODE = base.Columns["OPERCODE"];
+                this.columnOPERATOR = base.Columns["OPERATOR"];
+                this.columnCONTACT = base.Columns["CONTACT"];
+                this.columnTEL = base.Columns["TEL"];
+                this.columnOPERDATE = base.Columns["OPERDATE"];
+                this.columnREVCODE = base.Columns["REVCODE"];
+                this.columnENCODE = base.Columns["ENCODE"];
+                this.columnREVIEW = base.Columns["REVIEW"];
+                this.columnREVDATE = base.Columns["REVDATE"];
+                this.columnAPPERCODE = base.Columns["APPERCODE"];
+                this.columnAPPER = base.Columns["APPER"];
+                this.columnAPPDATE = base.Columns["APPDATE"];
+                this.columnAUDITSTS = base.Columns["AUDITSTS"];
+                this.columnAUDITDATE = base.Columns["AUDITDATE"];
+                this.columnREMARK = base.Columns["REMARK"];
+                this.columnDESDATE = base.Columns["DESDATE"];
+                this.columnDESCODE = base.Columns["DESCODE"];
+                this.columnENNAME = base.Columns["ENNAME"];
+                this.columnDESER = base.Columns["DESER"];
+                this.columnSAFECODE = base.Columns["SAFECODE"];
+                this.columnSAFENAME = base.Columns["SAFENAME"];
+                this.columnCAPSOURCE = base.Columns["CAPSOURCE"];
+                this.columnCUR = base.Columns["CUR"];
+                this.columnCURNAME = base.Columns["CURNAME"];
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

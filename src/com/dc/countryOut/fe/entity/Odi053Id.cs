@@ -1,0 +1,33 @@
+using System;
+
+namespace com.dc.countryOut.fe.entity
+{
+    /// <summary>
+    /// Serializable three-part key. It has the same shape as Odi010Id but is a separate type.
+    /// </summary>
+    [Serializable]
+    public class Odi053Id
+    {
+        private string prjno;
+        private string invcode;
+        /// <summary>
+        /// SEQNO defaults to 0 when unset.
+        /// </summary>
+        private int seqno;
+        public string PRJNO
+        {
+            get { return prjno; }
+            set { prjno = value; }
+        }
+        public string INVCODE
+        {
+            get { return invcode; }
+            set { invcode = value; }
+        }
+        public int SEQNO
+        {
+            get { return seqno; }
+            set { seqno = value; }
+        }
+    }
+}
