@@ -1,0 +1,11 @@
+using System;
+
+namespace Example
+{
+    internal static class Program
+    {
+        private static void Main()
+        {
+        }
+    }
+}
