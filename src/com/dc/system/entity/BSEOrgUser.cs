@@ -5,12 +5,9 @@ namespace com.dc.system.entity
 	/// <summary>
 	/// BseOrgUser entity.
 	/// </summary>
+	[Serializable]
 	public class BSEOrgUser {
         #region private variables
-        /// <summary>
-        /// The class has no Serializable attribute, unlike the other entities, so it can't go
-        /// through binary serialization as they can.
-        /// </summary>
         private string userId = null;
         private string userName = null;
         /// <summary>

@@ -67,11 +67,7 @@ namespace com.dc.countryIn.auth.entity
 		private string auditsts;
 		private DateTime auditdate;
 		private string remark;
-        /// <summary>
-        /// A new instruction starts with the print flag at "1", which the BANKPRTSTS comment reads
-        /// as printed; code that creates a record and wants it unprinted must set "0" explicitly.
-        /// </summary>
-        private string bankprtsts = "1";
+        private string bankprtsts;
         private DateTime desdate;
         private string descode;
         private string deser;

@@ -8,11 +8,7 @@ namespace com.dc.countryIn.auth.entity
 	[Serializable]
 	public class Fdi050a
 	{
-		/// <summary>
-		/// Unlike the other records here, the key is not created up front, so ID is null until it
-		/// is assigned and code reading ID.x must set it first.
-		/// </summary>
-		private Fdi050aId id;
+		private Fdi050aId id = new Fdi050aId();
 		
 		private String btype;
 		

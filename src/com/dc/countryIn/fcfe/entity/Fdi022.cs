@@ -8,10 +8,6 @@ namespace com.dc.countryIn.fcfe.entity
     [Serializable]
     public class Fdi022
     {
-        /// <summary>
-        /// SAFECODE, SAFENAME, AUDITMODE, AUDITAMT, RCVAMT and ENCODE are declared both here and in
-        /// Fdi022Id. The two copies are separate fields and are not synchronised.
-        /// </summary>
         private Fdi022Id id = new Fdi022Id();
         public Fdi022Id ID
         {

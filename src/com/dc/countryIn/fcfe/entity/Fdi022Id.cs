@@ -48,10 +48,6 @@ public class  Fdi022Id {
                   auditmode=value;
              }
          }
-         /// <summary>
-         /// AUDITAMT and RCVAMT are part of this key. Because they are double values, matching keys
-         /// needs amounts that are exactly equal.
-         /// </summary>
          private double auditamt=0;
          public double AUDITAMT {
              get {

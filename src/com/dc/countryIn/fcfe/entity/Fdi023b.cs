@@ -7,10 +7,6 @@ namespace com.dc.countryIn.fcfe.entity{
 	[Serializable]
 	public class Fdi023b
 	{
-        /// <summary>
-        /// AFCODE and ENCODE appear both here and inside ID. The class does not keep the two copies
-        /// equal, so code has to decide which copy it reads.
-        /// </summary>
         private Fdi023bId id = new Fdi023bId();
         public Fdi023bId ID {
             get {

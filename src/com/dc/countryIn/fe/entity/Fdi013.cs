@@ -9,8 +9,8 @@ namespace com.dc.countryIn.fe.entity
 	public class Fdi013
 	{
         /// <summary>
-        /// The key is created eagerly, so ID is never null on a fresh instance; ENCODE, CINVCODE
-        /// and FERNO live on the key, not on this class.
+        /// The key is created eagerly, so ID is never null on a fresh instance; ENCODE, FINVCODE,
+        /// FERNO and INVCODE live on the key, not on this class.
         /// </summary>
         private Fdi013Id id = new Fdi013Id();
 

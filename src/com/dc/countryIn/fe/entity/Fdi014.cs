@@ -97,7 +97,7 @@ namespace com.dc.countryIn.fe.entity{
 			get{return enname;}
 		}
 		/// <summary>
-		/// SEQNO is separate from the ENCODE and FERNO key in ID; nothing here keeps them aligned.
+		/// SEQNO is separate from the ENCODE, FCFERNO, FERNO and FINVCODE key in ID; nothing here keeps them aligned.
 		/// </summary>
 		public int SEQNO
 		{

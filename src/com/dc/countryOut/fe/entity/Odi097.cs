@@ -4,11 +4,7 @@ namespace com.dc.countryOut.fe.entity{
 
 	[Serializable]
 	public class Odi097{
-		/// <summary>
-		/// Unlike most records here, the key is not pre-created, so ID stays null until it is
-		/// assigned.
-		/// </summary>
-		private Odi097Id id;  
+		private Odi097Id id = new Odi097Id();  
 		private string invtype;
 		private string invcode;
 		private string invname;

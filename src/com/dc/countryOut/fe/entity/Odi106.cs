@@ -13,13 +13,9 @@ namespace com.dc.countryOut.fe.entity {
 		#region Private Members
 	
 		// Primary Key(s)
-		private Odi106Id id;
+		private Odi106Id id = new Odi106Id();
 		// Properties
 		private string valists;
-		/// <summary>
-		/// Odi106 has no value until a caller assigns one, because the field has no initializer;
-		/// the other records in this set create their key up front.
-		/// </summary>
 		private string prjno;
 		private string enname1;
 		private string enename;

@@ -35,6 +35,18 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.BEAN
             }
         }
 
+        /// <summary>
+        /// One page of a larger result: start is the offset of its first row, totalSize the count
+        /// of all rows, and data the rows of this page.
+        /// </summary>
+        public Page(int start, long totalSize, int pageSize, List<T> data)
+        {
+            this.pageSize = pageSize;
+            this.start = start;
+            this.totalCount = totalSize;
+            this.data = data;
+        }
+
         private const int DEFAULT_PAGE_SIZE = 15;
 
         /// <summary>

@@ -49,6 +49,17 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.DAT {
                     this.data = data; 
                 }
             }
+
+			/**
+			 * 构造方法，构造一页: start 为本页第一条数据的位置, totalSize 为总记录数.
+			 */
+            public Page(int start, long totalSize, int pageSize, T data)
+            {
+                this.pageSize = pageSize;
+                this.start = start;
+                this.totalCount = totalSize;
+                this.data = data;
+            }
             //---------- getter & setter methods ----------//
 
 			/**
