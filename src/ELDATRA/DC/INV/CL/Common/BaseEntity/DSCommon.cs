@@ -1,6 +1,104 @@
 namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
     public partial class DSCommon : global::System.Data.DataSet {
         public partial class C004Row : global::System.Data.DataRow {
+            
+            private C004DataTable tableC004;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal C004Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableC004 = ((C004DataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CUR {
+                get {
+                    return ((string)(this[this.tableC004.CURColumn]));
+                }
+                set {
+                    this[this.tableC004.CURColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CURNAME {
+                get {
+                    return ((string)(this[this.tableC004.CURNAMEColumn]));
+                }
+                set {
+                    this[this.tableC004.CURNAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int UNITSIZE {
+                get {
+                    return ((int)(this[this.tableC004.UNITSIZEColumn]));
+                }
+                set {
+                    this[this.tableC004.UNITSIZEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DECNU {
+                get {
+                    try {
+                        return ((int)(this[this.tableC004.DECNUColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DECNU\' in table \'C004\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableC004.DECNUColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DCODE {
+                get {
+                    try {
+                        return ((string)(this[this.tableC004.DCODEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DCODE\' in table \'C004\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableC004.DCODEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SWIFTCODE {
+                get {
+                    try {
+                        return ((string)(this[this.tableC004.SWIFTCODEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SWIFTCODE\' in table \'C004\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableC004.SWIFTCODEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string STATE {
+                get {
+                    try {
+                        return ((string)(this[this.tableC004.STATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'STATE\' in table \'C004\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableC004.STATEColumn] = value;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDECNUNull() {
