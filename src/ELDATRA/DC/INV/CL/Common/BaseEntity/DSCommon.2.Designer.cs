@@ -1,7 +1,4 @@
 namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
     [global::System.Serializable()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
