@@ -9,7 +9,148 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi023aDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnAFCODE;
+            
+            private global::System.Data.DataColumn columnAUDITNO;
+            
+            private global::System.Data.DataColumn columnENCODE;
+            
+            private global::System.Data.DataColumn columnARFILENO;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public Fdi023aDataTable() {
+                this.TableName = "Fdi023a";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal Fdi023aDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected Fdi023aDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AFCODEColumn {
+                get {
+                    return this.columnAFCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AUDITNOColumn {
+                get {
+                    return this.columnAUDITNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ENCODEColumn {
+                get {
+                    return this.columnENCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ARFILENOColumn {
+                get {
+                    return this.columnARFILENO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public Fdi023aRow this[int index] {
+                get {
+                    return ((Fdi023aRow)(this.Rows[index]));
+                }
+            }
+            
+            public event Fdi023aRowChangeEventHandler Fdi023aRowChanging;
+            
+            public event Fdi023aRowChangeEventHandler Fdi023aRowChanged;
+            
+            public event Fdi023aRowChangeEventHandler Fdi023aRowDeleting;
+            
+            public event Fdi023aRowChangeEventHandler Fdi023aRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void AddFdi023aRow(Fdi023aRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public Fdi023aRow AddFdi023aRow(string AFCODE, string AUDITNO, string ENCODE, string ARFILENO) {
+                Fdi023aRow rowFdi023aRow = ((Fdi023aRow)(this.NewRow()));
+                rowFdi023aRow.ItemArray = new object[] {
+                        AFCODE,
+                        AUDITNO,
+                        ENCODE,
+                        ARFILENO};
+                this.Rows.Add(rowFdi023aRow);
+                return rowFdi023aRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public Fdi023aRow FindByAUDITNOARFILENO(string AUDITNO, string ARFILENO) {
+                return ((Fdi023aRow)(this.Rows.Find(new object[] {
+                            AUDITNO,
+                            ARFILENO})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi023aDataTable cln = ((Fdi023aDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi023aDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnAFCODE = base.Columns["AFCODE"];
+                this.columnAUDITNO = base.Columns["AUDITNO"];
+                this.columnENCODE = base.Columns["ENCODE"];
+                this.columnARFILENO = base.Columns["ARFILENO"];
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass() {
@@ -52,32 +193,32 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.iq != null)) {
-                    this.iq(this, new Fdi023aRowChangeEvent(((Fdi023aRow)(e.Row)), e.Action));
+                if ((this.Fdi023aRowChanged != null)) {
+                    this.Fdi023aRowChanged(this, new Fdi023aRowChangeEvent(((Fdi023aRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ip != null)) {
-                    this.ip(this, new Fdi023aRowChangeEvent(((Fdi023aRow)(e.Row)), e.Action));
+                if ((this.Fdi023aRowChanging != null)) {
+                    this.Fdi023aRowChanging(this, new Fdi023aRowChangeEvent(((Fdi023aRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.it != null)) {
-                    this.it(this, new Fdi023aRowChangeEvent(((Fdi023aRow)(e.Row)), e.Action));
+                if ((this.Fdi023aRowDeleted != null)) {
+                    this.Fdi023aRowDeleted(this, new Fdi023aRowChangeEvent(((Fdi023aRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ir != null)) {
-                    this.ir(this, new Fdi023aRowChangeEvent(((Fdi023aRow)(e.Row)), e.Action));
+                if ((this.Fdi023aRowDeleting != null)) {
+                    this.Fdi023aRowDeleting(this, new Fdi023aRowChangeEvent(((Fdi023aRow)(e.Row)), e.Action));
                 }
             }
             

@@ -458,6 +458,167 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
                 this.columnINVNAME = base.Columns["INVNAME"];
                 this.columnSAFECODE1 = base.Columns["SAFECODE1"];
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnENCODE = new global::System.Data.DataColumn("ENCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENCODE);
+                this.columnENNAME = new global::System.Data.DataColumn("ENNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENNAME);
+                this.columnSAFENAME1 = new global::System.Data.DataColumn("SAFENAME1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFENAME1);
+                this.columnFCFEDATE = new global::System.Data.DataColumn("FCFEDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFCFEDATE);
+                this.columnAUDITNO = new global::System.Data.DataColumn("AUDITNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUDITNO);
+                this.columnARFILENO = new global::System.Data.DataColumn("ARFILENO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnARFILENO);
+                this.columnARFILEOPIN = new global::System.Data.DataColumn("ARFILEOPIN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnARFILEOPIN);
+                this.columnIFAGREE = new global::System.Data.DataColumn("IFAGREE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIFAGREE);
+                this.columnNOTAGREEOPIN = new global::System.Data.DataColumn("NOTAGREEOPIN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOTAGREEOPIN);
+                this.columnVRCQTY = new global::System.Data.DataColumn("VRCQTY", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVRCQTY);
+                this.columnVRCQTYUSD = new global::System.Data.DataColumn("VRCQTYUSD", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVRCQTYUSD);
+                this.columnOPERCODE = new global::System.Data.DataColumn("OPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERCODE);
+                this.columnFCFERNO = new global::System.Data.DataColumn("FCFERNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFCFERNO);
+                this.columnOPERATOR = new global::System.Data.DataColumn("OPERATOR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERATOR);
+                this.columnREVCODE = new global::System.Data.DataColumn("REVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVCODE);
+                this.columnREVIEWER = new global::System.Data.DataColumn("REVIEWER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVIEWER);
+                this.columnOPERDATE = new global::System.Data.DataColumn("OPERDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERDATE);
+                this.columnREVDATE = new global::System.Data.DataColumn("REVDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVDATE);
+                this.columnRECORDSTS = new global::System.Data.DataColumn("RECORDSTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRECORDSTS);
+                this.columnDESDATE = new global::System.Data.DataColumn("DESDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESDATE);
+                this.columnDESCODE = new global::System.Data.DataColumn("DESCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESCODE);
+                this.columnDESER = new global::System.Data.DataColumn("DESER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESER);
+                this.columnVRCAMT = new global::System.Data.DataColumn("VRCAMT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVRCAMT);
+                this.columnFCFERID = new global::System.Data.DataColumn("FCFERID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFCFERID);
+                this.columnVRCAMTUSD = new global::System.Data.DataColumn("VRCAMTUSD", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVRCAMTUSD);
+                this.columnUPTTYPE = new global::System.Data.DataColumn("UPTTYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUPTTYPE);
+                this.columnSAFECODE = new global::System.Data.DataColumn("SAFECODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFECODE);
+                this.columnSAFENAME = new global::System.Data.DataColumn("SAFENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFENAME);
+                this.columnINVCODE = new global::System.Data.DataColumn("INVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVCODE);
+                this.columnINVNAME = new global::System.Data.DataColumn("INVNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVNAME);
+                this.columnSAFECODE1 = new global::System.Data.DataColumn("SAFECODE1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFECODE1);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnENCODE,
+                                this.columnFCFERNO}, true));
+                this.columnENCODE.AllowDBNull = false;
+                this.columnENNAME.AllowDBNull = false;
+                this.columnFCFEDATE.AllowDBNull = false;
+                this.columnOPERCODE.AllowDBNull = false;
+                this.columnFCFERNO.AllowDBNull = false;
+                this.columnOPERATOR.AllowDBNull = false;
+                this.columnOPERDATE.AllowDBNull = false;
+                this.columnRECORDSTS.AllowDBNull = false;
+                this.columnUPTTYPE.AllowDBNull = false;
+                this.columnSAFECODE.AllowDBNull = false;
+                this.columnSAFENAME.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FDI024Row NewFDI024Row() {
+                return ((FDI024Row)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FDI024Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(FDI024Row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.FDI024RowChanged != null)) {
+                    this.FDI024RowChanged(this, new FDI024RowChangeEvent(((FDI024Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.FDI024RowChanging != null)) {
+                    this.FDI024RowChanging(this, new FDI024RowChangeEvent(((FDI024Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.FDI024RowDeleted != null)) {
+                    this.FDI024RowDeleted(this, new FDI024RowChangeEvent(((FDI024Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.FDI024RowDeleting != null)) {
+                    this.FDI024RowDeleting(this, new FDI024RowChangeEvent(((FDI024Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveFDI024Row(FDI024Row row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DSFCFE ds = new DSFCFE();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "FDI024DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
         }
         
         public partial class Fdi024aDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -535,32 +696,32 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.iz != null)) {
-                    this.iz(this, new Fdi024aRowChangeEvent(((Fdi024aRow)(e.Row)), e.Action));
+                if ((this.Fdi024aRowChanged != null)) {
+                    this.Fdi024aRowChanged(this, new Fdi024aRowChangeEvent(((Fdi024aRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.iy != null)) {
-                    this.iy(this, new Fdi024aRowChangeEvent(((Fdi024aRow)(e.Row)), e.Action));
+                if ((this.Fdi024aRowChanging != null)) {
+                    this.Fdi024aRowChanging(this, new Fdi024aRowChangeEvent(((Fdi024aRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.jb != null)) {
-                    this.jb(this, new Fdi024aRowChangeEvent(((Fdi024aRow)(e.Row)), e.Action));
+                if ((this.Fdi024aRowDeleted != null)) {
+                    this.Fdi024aRowDeleted(this, new Fdi024aRowChangeEvent(((Fdi024aRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ja != null)) {
-                    this.ja(this, new Fdi024aRowChangeEvent(((Fdi024aRow)(e.Row)), e.Action));
+                if ((this.Fdi024aRowDeleting != null)) {
+                    this.Fdi024aRowDeleting(this, new Fdi024aRowChangeEvent(((Fdi024aRow)(e.Row)), e.Action));
                 }
             }
             

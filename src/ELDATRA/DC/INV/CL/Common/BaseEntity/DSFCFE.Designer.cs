@@ -3,7 +3,127 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DSFCFE : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi021DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnARSEQNO;
+            
+            private global::System.Data.DataColumn columnARFILENO;
+            
+            private global::System.Data.DataColumn columnARFILEOPIN;
+            
+            private global::System.Data.DataColumn columnIFAGREE;
+            
+            private global::System.Data.DataColumn columnNOTAGREEOPIN;
+            
+            private global::System.Data.DataColumn columnOPERCODE;
+            
+            private global::System.Data.DataColumn columnOPERATOR;
+            
+            private global::System.Data.DataColumn columnREVCODE;
+            
+            private global::System.Data.DataColumn columnREVIEWER;
+            
+            private global::System.Data.DataColumn columnOPERDATE;
+            
+            private global::System.Data.DataColumn columnREVDATE;
+            
+            private global::System.Data.DataColumn columnRECORDSTS;
+            
+            private global::System.Data.DataColumn columnARDATE;
+            
+            private global::System.Data.DataColumn columnSAFECODE;
+            
+            private global::System.Data.DataColumn columnSAFENAME;
+            
+            private global::System.Data.DataColumn columnAPPVCDATE;
+            
+            private global::System.Data.DataColumn columnFCFEDATE;
+            
+            private global::System.Data.DataColumn columnAFCODE;
+            
+            private global::System.Data.DataColumn columnAFNAME;
+            
+            private global::System.Data.DataColumn columnIVFILENO;
+            
+            private Fdi021RowChangeEventHandler hc;
+            
+            private Fdi021RowChangeEventHandler hd;
+            
+            private Fdi021RowChangeEventHandler he;
+            
+            private Fdi021RowChangeEventHandler hf;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi021DataTable() {
+                this.TableName = "Fdi021";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi021DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi021DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ARSEQNOColumn {
+                get {
+                    return this.columnARSEQNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ARFILENOColumn {
+                get {
+                    return this.columnARFILENO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ARFILEOPINColumn {
+                get {
+                    return this.columnARFILEOPIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IFAGREEColumn {
+                get {
+                    return this.columnIFAGREE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOTAGREEOPINColumn {
+                get {
+                    return this.columnNOTAGREEOPIN;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OPERCODEColumn {
                 get {
@@ -749,6 +869,185 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new Fdi022DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnAFCODE = base.Columns["AFCODE"];
+                this.columnAFNAME = base.Columns["AFNAME"];
+                this.columnCONTACT = base.Columns["CONTACT"];
+                this.columnTEL = base.Columns["TEL"];
+                this.columnISREPLY = base.Columns["ISREPLY"];
+                this.columnARFILENO = base.Columns["ARFILENO"];
+                this.columnARDATE = base.Columns["ARDATE"];
+                this.columnOPERCODE = base.Columns["OPERCODE"];
+                this.columnOPERATOR = base.Columns["OPERATOR"];
+                this.columnREVCODE = base.Columns["REVCODE"];
+                this.columnREVIEWER = base.Columns["REVIEWER"];
+                this.columnOPERDATE = base.Columns["OPERDATE"];
+                this.columnAUDITDATE = base.Columns["AUDITDATE"];
+                this.columnREVDATE = base.Columns["REVDATE"];
+                this.columnRECORDSTS = base.Columns["RECORDSTS"];
+                this.columnAUDITAMTUSD = base.Columns["AUDITAMTUSD"];
+                this.columnRCVAMTUSD = base.Columns["RCVAMTUSD"];
+                this.columnAUDITNO = base.Columns["AUDITNO"];
+                this.columnENCODE = base.Columns["ENCODE"];
+                this.columnSAFECODE = base.Columns["SAFECODE"];
+                this.columnSAFENAME = base.Columns["SAFENAME"];
+                this.columnAUDITMODE = base.Columns["AUDITMODE"];
+                this.columnAUDITAMT = base.Columns["AUDITAMT"];
+                this.columnRCVAMT = base.Columns["RCVAMT"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnAFCODE = new global::System.Data.DataColumn("AFCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAFCODE);
+                this.columnAFNAME = new global::System.Data.DataColumn("AFNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAFNAME);
+                this.columnCONTACT = new global::System.Data.DataColumn("CONTACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTACT);
+                this.columnTEL = new global::System.Data.DataColumn("TEL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTEL);
+                this.columnISREPLY = new global::System.Data.DataColumn("ISREPLY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnISREPLY);
+                this.columnARFILENO = new global::System.Data.DataColumn("ARFILENO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnARFILENO);
+                this.columnARDATE = new global::System.Data.DataColumn("ARDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnARDATE);
+                this.columnOPERCODE = new global::System.Data.DataColumn("OPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERCODE);
+                this.columnOPERATOR = new global::System.Data.DataColumn("OPERATOR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERATOR);
+                this.columnREVCODE = new global::System.Data.DataColumn("REVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVCODE);
+                this.columnREVIEWER = new global::System.Data.DataColumn("REVIEWER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVIEWER);
+                this.columnOPERDATE = new global::System.Data.DataColumn("OPERDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERDATE);
+                this.columnAUDITDATE = new global::System.Data.DataColumn("AUDITDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUDITDATE);
+                this.columnREVDATE = new global::System.Data.DataColumn("REVDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVDATE);
+                this.columnRECORDSTS = new global::System.Data.DataColumn("RECORDSTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRECORDSTS);
+                this.columnAUDITAMTUSD = new global::System.Data.DataColumn("AUDITAMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUDITAMTUSD);
+                this.columnRCVAMTUSD = new global::System.Data.DataColumn("RCVAMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVAMTUSD);
+                this.columnAUDITNO = new global::System.Data.DataColumn("AUDITNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUDITNO);
+                this.columnENCODE = new global::System.Data.DataColumn("ENCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENCODE);
+                this.columnSAFECODE = new global::System.Data.DataColumn("SAFECODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFECODE);
+                this.columnSAFENAME = new global::System.Data.DataColumn("SAFENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFENAME);
+                this.columnAUDITMODE = new global::System.Data.DataColumn("AUDITMODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUDITMODE);
+                this.columnAUDITAMT = new global::System.Data.DataColumn("AUDITAMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUDITAMT);
+                this.columnRCVAMT = new global::System.Data.DataColumn("RCVAMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVAMT);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnAFCODE,
+                                this.columnAUDITNO}, true));
+                this.columnAFCODE.AllowDBNull = false;
+                this.columnAFNAME.AllowDBNull = false;
+                this.columnISREPLY.AllowDBNull = false;
+                this.columnOPERCODE.AllowDBNull = false;
+                this.columnOPERATOR.AllowDBNull = false;
+                this.columnOPERDATE.AllowDBNull = false;
+                this.columnAUDITDATE.AllowDBNull = false;
+                this.columnRECORDSTS.AllowDBNull = false;
+                this.columnAUDITNO.AllowDBNull = false;
+                this.columnENCODE.AllowDBNull = false;
+                this.columnSAFECODE.AllowDBNull = false;
+                this.columnSAFENAME.AllowDBNull = false;
+                this.columnAUDITMODE.AllowDBNull = false;
+                this.columnAUDITAMT.AllowDBNull = false;
+                this.columnRCVAMT.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi022Row NewFdi022Row() {
+                return ((Fdi022Row)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Fdi022Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Fdi022Row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Fdi022RowChanged != null)) {
+                    this.Fdi022RowChanged(this, new Fdi022RowChangeEvent(((Fdi022Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.Fdi022RowChanging != null)) {
+                    this.Fdi022RowChanging(this, new Fdi022RowChangeEvent(((Fdi022Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Fdi022RowDeleted != null)) {
+                    this.Fdi022RowDeleted(this, new Fdi022RowChangeEvent(((Fdi022Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Fdi022RowDeleting != null)) {
+                    this.Fdi022RowDeleting(this, new Fdi022RowChangeEvent(((Fdi022Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveFdi022Row(Fdi022Row row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DSFCFE ds = new DSFCFE();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Fdi022DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
             }
         }
     }

@@ -8,7 +8,245 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi023DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnAFCODE;
+            
+            private global::System.Data.DataColumn columnAUDITNO;
+            
+            private global::System.Data.DataColumn columnCUR;
+            
+            private global::System.Data.DataColumn columnCURNAME;
+            
+            private global::System.Data.DataColumn columnRCVCAPAMT;
+            
+            private global::System.Data.DataColumn columnRIAMT;
+            
+            private global::System.Data.DataColumn columnCI1;
+            
+            private global::System.Data.DataColumn columnCI2;
+            
+            private global::System.Data.DataColumn columnCI3;
+            
+            private global::System.Data.DataColumn columnCI4;
+            
+            private global::System.Data.DataColumn columnCI5;
+            
+            private global::System.Data.DataColumn columnCI6;
+            
+            private global::System.Data.DataColumn columnFERNO;
+            
+            private global::System.Data.DataColumn columnCI7;
+            
+            private global::System.Data.DataColumn columnCI8;
+            
+            private global::System.Data.DataColumn columnCI9;
+            
+            private global::System.Data.DataColumn columnCI10;
+            
+            private global::System.Data.DataColumn columnCI11;
+            
+            private global::System.Data.DataColumn columnCI12;
+            
+            private global::System.Data.DataColumn columnCI13;
+            
+            private global::System.Data.DataColumn columnCI14;
+            
+            private global::System.Data.DataColumn columnCI15;
+            
+            private global::System.Data.DataColumn columnRCVCAPAMTUSD;
+            
+            private global::System.Data.DataColumn columnENCODE;
+            
+            private global::System.Data.DataColumn columnRIAMTUSD;
+            
+            private global::System.Data.DataColumn columnCI1USD;
+            
+            private global::System.Data.DataColumn columnCI2USD;
+            
+            private global::System.Data.DataColumn columnCI3USD;
+            
+            private global::System.Data.DataColumn columnCI4USD;
+            
+            private global::System.Data.DataColumn columnCI5USD;
+            
+            private global::System.Data.DataColumn columnCI6USD;
+            
+            private global::System.Data.DataColumn columnCI7USD;
+            
+            private global::System.Data.DataColumn columnCI8USD;
+            
+            private global::System.Data.DataColumn columnCI9USD;
+            
+            private global::System.Data.DataColumn columnFINVCODE;
+            
+            private global::System.Data.DataColumn columnCI10USD;
+            
+            private global::System.Data.DataColumn columnCI11USD;
+            
+            private global::System.Data.DataColumn columnCI12USD;
+            
+            private global::System.Data.DataColumn columnCI13USD;
+            
+            private global::System.Data.DataColumn columnCI14USD;
+            
+            private global::System.Data.DataColumn columnCI15USD;
+            
+            private global::System.Data.DataColumn columnFINVNAME;
+            
+            private global::System.Data.DataColumn columnFINVATTR;
+            
+            private global::System.Data.DataColumn columnCTRNAME;
+            
+            private global::System.Data.DataColumn columnCTRCODE;
+            
+            private global::System.Data.DataColumn columnAUDITMODE;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi023DataTable() {
+                this.TableName = "Fdi023";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi023DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi023DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AFCODEColumn {
+                get {
+                    return this.columnAFCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AUDITNOColumn {
+                get {
+                    return this.columnAUDITNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURColumn {
+                get {
+                    return this.columnCUR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURNAMEColumn {
+                get {
+                    return this.columnCURNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RCVCAPAMTColumn {
+                get {
+                    return this.columnRCVCAPAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RIAMTColumn {
+                get {
+                    return this.columnRIAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CI1Column {
+                get {
+                    return this.columnCI1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CI2Column {
+                get {
+                    return this.columnCI2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CI3Column {
+                get {
+                    return this.columnCI3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CI4Column {
+                get {
+                    return this.columnCI4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CI5Column {
+                get {
+                    return this.columnCI5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CI6Column {
+                get {
+                    return this.columnCI6;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERNOColumn {
+                get {
+                    return this.columnFERNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CI7Column {
+                get {
+                    return this.columnCI7;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CI8Column {
+                get {
+                    return this.columnCI8;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CI9Column {
+                get {
+                    return this.columnCI9;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CI10Column {
                 get {
