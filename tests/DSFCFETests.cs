@@ -1,0 +1,208 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Serialization;
+using Xunit;
+
+namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
+{
+    public class DSFCFETests
+    {
+        private static readonly DateTime Day = new DateTime(2026, 3, 1);
+
+        private static readonly string[] TableNames =
+        {
+            "FDI024", "Fdi021", "Fdi022", "Fdi023", "Fdi023a", "Fdi023b", "Fdi023c", "Fdi023d",
+            "Fdi023e", "Fdi023f", "Fdi023g", "Fdi023h", "Fdi023i", "Fdi024a", "Fdi024b",
+        };
+
+        // The DataSet's table property of each name is its typed table in Tables and makes typed rows.
+        private static void AssertTypedTables(DSFCFE ds)
+        {
+            Assert.Equal(TableNames, ds.Tables.Cast<DataTable>().Select(t => t.TableName).ToArray());
+            foreach (string name in TableNames)
+            {
+                DataTable table = Table(ds, name);
+                Assert.Same(ds.Tables[name], table);
+                Assert.Equal(name + "DataTable", table.GetType().Name);
+                Assert.Equal(name + "Row", table.NewRow().GetType().Name);
+            }
+        }
+
+        private static DataTable Table(DSFCFE ds, string name)
+        {
+            return (DataTable)typeof(DSFCFE).GetProperty(name).GetValue(ds);
+        }
+
+        // A row of the table with a value in every column that refuses DBNull.
+        private static DataRow FilledRow(DataTable table)
+        {
+            DataRow row = table.NewRow();
+            foreach (DataColumn column in table.Columns)
+            {
+                if (column.AllowDBNull)
+                    continue;
+                if (column.DataType == typeof(string)) row[column] = "1";
+                else if (column.DataType == typeof(DateTime)) row[column] = Day;
+                else row[column] = Convert.ChangeType(1, column.DataType);
+            }
+            return row;
+        }
+
+        private sealed class Recorder
+        {
+            public string Event;
+            public List<string> Log;
+
+            public void On(object sender, EventArgs e)
+            {
+                DataRowAction action = (DataRowAction)e.GetType().GetProperty("Action").GetValue(e);
+                Log.Add(Event + " " + action);
+            }
+        }
+
+        private static DSFCFE Filled()
+        {
+            DSFCFE ds = new DSFCFE();
+            ds.Fdi022.AddFdi022Row("AF0000001", "Acme Ltd", null, "010-1234", "1", null, Day, "OP1", "Operator",
+                null, null, Day, Day.AddDays(1), Day, "1", 10.5, 20.25, "AUD01", "EN0000001", "110000",
+                "Beijing", "1", 100.5, 200.75);
+            ds.FDI024.AddFDI024Row("EN0000001", "Acme Ltd", null, Day, "AUD01", null, null, null, null, 1.5m, 2.5m,
+                "OP1", 7, "Operator", null, null, Day, Day, "1", Day, null, null, 3.25m, null, 4.75m, "1", "110000",
+                "Beijing", null, null, null);
+            ds.Fdi024b.AddFdi024bRow("EN0000001", 7, 99.5, "B01", "Bank", null, "AUD01", "S1", Day, null, null,
+                null, "USD", null);
+            ds.Fdi023a.AddFdi023aRow("AF0000001", "AUD01", "EN0000001", "AR01");
+            return ds;
+        }
+
+        private static void AssertFilledRows(DSFCFE ds)
+        {
+            DSFCFE.Fdi022Row row22 = ds.Fdi022.FindByAFCODEAUDITNO("AF0000001", "AUD01");
+            Assert.Equal(Day.AddDays(1), row22.AUDITDATE);
+            Assert.Equal(20.25, row22.RCVAMTUSD);
+            Assert.True(row22.IsCONTACTNull());
+            DSFCFE.FDI024Row row24 = ds.FDI024.FindByENCODEFCFERNO("EN0000001", 7);
+            Assert.Equal(4.75m, row24.VRCAMTUSD);
+            Assert.True(row24.IsINVCODENull());
+            DSFCFE.Fdi024bRow row24b = ds.Fdi024b.FindByENCODEFCFERNOSEQNO("EN0000001", 7, "S1");
+            Assert.Equal(99.5, row24b.AMT);
+            Assert.True(row24b.IsCURNAMENull());
+            Assert.Equal("EN0000001", ds.Fdi023a.FindByAUDITNOARFILENO("AUD01", "AR01").ENCODE);
+        }
+
+        [Fact]
+        public void NewDSFCFEHoldsItsFifteenTypedTables()
+        {
+            DSFCFE ds = new DSFCFE();
+            Assert.Equal("DSFCFE", ds.DataSetName);
+            Assert.Equal("http://tempuri.org/DSFCFE.xsd", ds.Namespace);
+            AssertTypedTables(ds);
+        }
+
+        [Fact]
+        public void EveryTableRaisesItsFourTypedEventsWithTheirActions()
+        {
+            DSFCFE ds = new DSFCFE();
+            foreach (string name in TableNames)
+            {
+                DataTable table = Table(ds, name);
+                List<string> log = new List<string>();
+                foreach (string ev in new[] { "Changing", "Changed", "Deleting", "Deleted" })
+                {
+                    EventInfo info = table.GetType().GetEvent(name + "Row" + ev);
+                    Recorder recorder = new Recorder { Event = ev, Log = log };
+                    info.AddEventHandler(table, Delegate.CreateDelegate(info.EventHandlerType, recorder, typeof(Recorder).GetMethod(nameof(Recorder.On))));
+                }
+
+                DataRow row = FilledRow(table);
+                table.Rows.Add(row);
+                row.Delete();
+
+                Assert.Equal(new[] { "Changing Add", "Changed Add", "Deleting Delete", "Deleted Delete" }, log);
+            }
+        }
+
+        [Fact]
+        public void EveryTableHasThePrimaryKeyItsFindByNames()
+        {
+            DSFCFE ds = new DSFCFE();
+            foreach (string name in TableNames)
+            {
+                DataTable table = Table(ds, name);
+                MethodInfo findBy = table.GetType().GetMethods().Single(m => m.Name.StartsWith("FindBy"));
+                Assert.Equal(findBy.GetParameters().Select(p => p.Name), table.PrimaryKey.Select(c => c.ColumnName));
+            }
+        }
+
+        [Fact]
+        public void RowsAreAddedAndReadTypedWithTheNullRule()
+        {
+            DSFCFE ds = Filled();
+            AssertFilledRows(ds);
+
+            DSFCFE.Fdi022Row row = ds.Fdi022.FindByAFCODEAUDITNO("AF0000001", "AUD01");
+            Assert.Equal("010-1234", row.TEL);
+            Assert.Equal(200.75, row.RCVAMT);
+            Assert.Throws<StrongTypingException>(() => row.CONTACT);
+            row.SetREVDATENull();
+            Assert.True(row.IsREVDATENull());
+            Assert.Throws<StrongTypingException>(() => row.REVDATE);
+            Assert.Throws<StrongTypingException>(() => ds.FDI024[0].SAFENAME1);
+            Assert.Throws<NoNullAllowedException>(() => ds.FDI024.AddFDI024Row("EN0000002", null, null, Day, null,
+                null, null, null, null, 0m, 0m, "OP1", 1, "Operator", null, null, Day, Day, "1", Day, null, null,
+                0m, null, 0m, "1", "110000", "Beijing", null, null, null));
+
+            DSFCFE.Fdi023gRow certificate = ds.Fdi023g.AddFdi023gRow("AF0000001", "AUD01", "EN0000001", "1",
+                "Patent", "C01", "USD", null, 5.5, 6.5);
+            Assert.Equal(6.5, certificate.AMTUSD);
+            Assert.True(certificate.IsCURNAMENull());
+            Assert.Throws<StrongTypingException>(() => certificate.CURNAME);
+        }
+
+        [Fact]
+        public void CompositeKeyFindsTheRowAndRefusesADuplicate()
+        {
+            DSFCFE ds = Filled();
+            Assert.Null(ds.Fdi022.FindByAFCODEAUDITNO("AF0000001", "AUD02"));
+            Assert.Throws<ConstraintException>(() => ds.Fdi022.AddFdi022Row("AF0000001", "Other", null, null, "0",
+                null, Day, "OP2", "Other", null, null, Day, Day, Day, "1", 0, 0, "AUD01", "EN0000002", "110000",
+                "Beijing", "1", 0, 0));
+            Assert.Throws<ConstraintException>(() => ds.Fdi024b.AddFdi024bRow("EN0000001", 7, 1, "B02", "Other",
+                null, "AUD02", "S1", Day, null, null, null, null, null));
+        }
+
+        [Fact]
+        public void DSFCFEGoesThroughXmlXmlSerializerCloneAndCopy()
+        {
+            DSFCFE ds = Filled();
+
+            StringWriter xml = new StringWriter();
+            ds.WriteXml(xml, XmlWriteMode.WriteSchema);
+            DSFCFE read = new DSFCFE();
+            read.ReadXml(new StringReader(xml.ToString()));
+
+            XmlSerializer serializer = new XmlSerializer(typeof(DSFCFE));
+            StringWriter serialized = new StringWriter();
+            serializer.Serialize(serialized, ds);
+            DSFCFE deserialized = (DSFCFE)serializer.Deserialize(new StringReader(serialized.ToString()));
+
+            DSFCFE copy = (DSFCFE)ds.Copy();
+            foreach (DSFCFE other in new[] { read, deserialized, copy })
+            {
+                AssertTypedTables(other);
+                AssertFilledRows(other);
+            }
+
+            DSFCFE clone = (DSFCFE)ds.Clone();
+            AssertTypedTables(clone);
+            Assert.Equal(0, clone.FDI024.Count);
+            clone.Fdi022.AddFdi022Row("AF0000002", "Beta", null, null, "1", null, Day, "OP1", "Operator", null, null,
+                Day, Day, Day, "1", 0, 0, "AUD09", "EN0000009", "110000", "Beijing", "1", 0, 0);
+            Assert.Equal("Beta", clone.Fdi022.FindByAFCODEAUDITNO("AF0000002", "AUD09").AFNAME);
+        }
+    }
+}
