@@ -355,9 +355,6 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Serializable()]
         public partial class Fdi031zDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnVPFNO;
@@ -443,14 +440,6 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             private global::System.Data.DataColumn columnDESCODE;
             
             private global::System.Data.DataColumn columnDESER;
-
-            private Fdi031zRowChangeEventHandler Fdi031zRowChanging;
-
-            private Fdi031zRowChangeEventHandler Fdi031zRowChanged;
-
-            private Fdi031zRowChangeEventHandler Fdi031zRowDeleting;
-
-            private Fdi031zRowChangeEventHandler Fdi031zRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Fdi031zDataTable() {

@@ -521,14 +521,6 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
 
 			private DataColumn columnCUR;
 
-			public event Fdi045RowChangeEventHandler Fdi045RowChanging;
-
-			public event Fdi045RowChangeEventHandler Fdi045RowChanged;
-
-			public event Fdi045RowChangeEventHandler Fdi045RowDeleting;
-
-			public event Fdi045RowChangeEventHandler Fdi045RowDeleted;
-
 			[DebuggerNonUserCode()]
 			public Fdi045DataTable() {
 				this.TableName = "Fdi045";
