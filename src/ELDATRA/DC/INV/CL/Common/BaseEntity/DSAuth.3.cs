@@ -793,6 +793,197 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
                 this.columnDESCODE = base.Columns["DESCODE"];
                 this.columnDESER = base.Columns["DESER"];
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnVPFNO = new global::System.Data.DataColumn("VPFNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVPFNO);
+                this.columnVALIDTO = new global::System.Data.DataColumn("VALIDTO", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVALIDTO);
+                this.columnENCODE = new global::System.Data.DataColumn("ENCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENCODE);
+                this.columnENNAME = new global::System.Data.DataColumn("ENNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENNAME);
+                this.columnSAFECODE = new global::System.Data.DataColumn("SAFECODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFECODE);
+                this.columnSAFENAME = new global::System.Data.DataColumn("SAFENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFENAME);
+                this.columnBANKCODE = new global::System.Data.DataColumn("BANKCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKCODE);
+                this.columnBANKNAME = new global::System.Data.DataColumn("BANKNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKNAME);
+                this.columnACCTYPE = new global::System.Data.DataColumn("ACCTYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACCTYPE);
+                this.columnCUR = new global::System.Data.DataColumn("CUR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCUR);
+                this.columnCURNAME = new global::System.Data.DataColumn("CURNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCURNAME);
+                this.columnAMTLIMIT = new global::System.Data.DataColumn("AMTLIMIT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTLIMIT);
+                this.columnACCTODATE = new global::System.Data.DataColumn("ACCTODATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACCTODATE);
+                this.columnINSC = new global::System.Data.DataColumn("INSC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINSC);
+                this.columnDISC = new global::System.Data.DataColumn("DISC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDISC);
+                this.columnSAFESTS = new global::System.Data.DataColumn("SAFESTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFESTS);
+                this.columnLIMITTYPE = new global::System.Data.DataColumn("LIMITTYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLIMITTYPE);
+                this.columnHSAFECODE = new global::System.Data.DataColumn("HSAFECODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHSAFECODE);
+                this.columnHSAFENAME = new global::System.Data.DataColumn("HSAFENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHSAFENAME);
+                this.columnOPERCODE = new global::System.Data.DataColumn("OPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERCODE);
+                this.columnOPERATOR = new global::System.Data.DataColumn("OPERATOR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERATOR);
+                this.columnCONTACT = new global::System.Data.DataColumn("CONTACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTACT);
+                this.columnTEL = new global::System.Data.DataColumn("TEL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTEL);
+                this.columnOPERDATE = new global::System.Data.DataColumn("OPERDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERDATE);
+                this.columnREVCODE = new global::System.Data.DataColumn("REVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVCODE);
+                this.columnREVIEW = new global::System.Data.DataColumn("REVIEW", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVIEW);
+                this.columnREVDATE = new global::System.Data.DataColumn("REVDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVDATE);
+                this.columnAPPERCODE = new global::System.Data.DataColumn("APPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPERCODE);
+                this.columnAPPER = new global::System.Data.DataColumn("APPER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPER);
+                this.columnAPPDATE = new global::System.Data.DataColumn("APPDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPDATE);
+                this.columnBANKPRTSTS = new global::System.Data.DataColumn("BANKPRTSTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKPRTSTS);
+                this.columnBANKSTS = new global::System.Data.DataColumn("BANKSTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKSTS);
+                this.columnBANKOPERCODE = new global::System.Data.DataColumn("BANKOPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKOPERCODE);
+                this.columnBANKOPER = new global::System.Data.DataColumn("BANKOPER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKOPER);
+                this.columnBANKDATE = new global::System.Data.DataColumn("BANKDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKDATE);
+                this.columnREMARK = new global::System.Data.DataColumn("REMARK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREMARK);
+                this.columnDESDATE = new global::System.Data.DataColumn("DESDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESDATE);
+                this.columnDESCODE = new global::System.Data.DataColumn("DESCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESCODE);
+                this.columnDESER = new global::System.Data.DataColumn("DESER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESER);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnVPFNO}, true));
+                this.columnVPFNO.AllowDBNull = false;
+                this.columnVPFNO.Unique = true;
+                this.columnVALIDTO.AllowDBNull = false;
+                this.columnENCODE.AllowDBNull = false;
+                this.columnENNAME.AllowDBNull = false;
+                this.columnSAFECODE.AllowDBNull = false;
+                this.columnSAFENAME.AllowDBNull = false;
+                this.columnBANKCODE.AllowDBNull = false;
+                this.columnBANKNAME.AllowDBNull = false;
+                this.columnACCTYPE.AllowDBNull = false;
+                this.columnCUR.AllowDBNull = false;
+                this.columnCURNAME.AllowDBNull = false;
+                this.columnAMTLIMIT.AllowDBNull = false;
+                this.columnACCTODATE.AllowDBNull = false;
+                this.columnINSC.AllowDBNull = false;
+                this.columnDISC.AllowDBNull = false;
+                this.columnSAFESTS.AllowDBNull = false;
+                this.columnLIMITTYPE.AllowDBNull = false;
+                this.columnHSAFECODE.AllowDBNull = false;
+                this.columnHSAFENAME.AllowDBNull = false;
+                this.columnOPERCODE.AllowDBNull = false;
+                this.columnOPERATOR.AllowDBNull = false;
+                this.columnCONTACT.AllowDBNull = false;
+                this.columnTEL.AllowDBNull = false;
+                this.columnOPERDATE.AllowDBNull = false;
+                this.columnBANKSTS.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi030Row NewFdi030Row() {
+                return ((Fdi030Row)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Fdi030Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Fdi030Row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Fdi030RowChanged != null)) {
+                    this.Fdi030RowChanged(this, new Fdi030RowChangeEvent(((Fdi030Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.Fdi030RowChanging != null)) {
+                    this.Fdi030RowChanging(this, new Fdi030RowChangeEvent(((Fdi030Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Fdi030RowDeleted != null)) {
+                    this.Fdi030RowDeleted(this, new Fdi030RowChangeEvent(((Fdi030Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Fdi030RowDeleting != null)) {
+                    this.Fdi030RowDeleting(this, new Fdi030RowChangeEvent(((Fdi030Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveFdi030Row(Fdi030Row row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DSAuth ds = new DSAuth();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Fdi030DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
         }
     }
 }

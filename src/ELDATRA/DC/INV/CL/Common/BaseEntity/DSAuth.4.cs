@@ -14,6 +14,521 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
     public partial class DSAuth : DataSet {
         public partial class Fdi030zDataTable : DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnVPFNO;
+            
+            private global::System.Data.DataColumn columnVALIDTO;
+            
+            private global::System.Data.DataColumn columnAPPTYPE;
+            
+            private global::System.Data.DataColumn columnAPPCODE;
+            
+            private global::System.Data.DataColumn columnAPPNAME;
+            
+            private global::System.Data.DataColumn columnBANKCODE;
+            
+            private global::System.Data.DataColumn columnBANKNAME;
+            
+            private global::System.Data.DataColumn columnACCTYPE;
+            
+            private global::System.Data.DataColumn columnCUR;
+            
+            private global::System.Data.DataColumn columnAMTLIMIT;
+            
+            private global::System.Data.DataColumn columnLIMITTYPE;
+            
+            private global::System.Data.DataColumn columnACCTODATE;
+            
+            private global::System.Data.DataColumn columnINSC;
+            
+            private global::System.Data.DataColumn columnDISC;
+            
+            private global::System.Data.DataColumn columnSAFECODE;
+            
+            private global::System.Data.DataColumn columnSAFENAME;
+            
+            private global::System.Data.DataColumn columnSAFESTS;
+            
+            private global::System.Data.DataColumn columnHSAFECODE;
+            
+            private global::System.Data.DataColumn columnHSAFENAME;
+            
+            private global::System.Data.DataColumn columnOPERCODE;
+            
+            private global::System.Data.DataColumn columnOPERATOR;
+            
+            private global::System.Data.DataColumn columnCONTACT;
+            
+            private global::System.Data.DataColumn columnTEL;
+            
+            private global::System.Data.DataColumn columnOPERDATE;
+            
+            private global::System.Data.DataColumn columnREVCODE;
+            
+            private global::System.Data.DataColumn columnREVIEW;
+            
+            private global::System.Data.DataColumn columnREVDATE;
+            
+            private global::System.Data.DataColumn columnAPPERCODE;
+            
+            private global::System.Data.DataColumn columnAPPER;
+            
+            private global::System.Data.DataColumn columnAPPDATE;
+            
+            private global::System.Data.DataColumn columnBANKPRTSTS;
+            
+            private global::System.Data.DataColumn columnBANKSTS;
+            
+            private global::System.Data.DataColumn columnBANKOPERCODE;
+            
+            private global::System.Data.DataColumn columnBANKOPER;
+            
+            private global::System.Data.DataColumn columnBANKDATE;
+            
+            private global::System.Data.DataColumn columnREMARK;
+            
+            private global::System.Data.DataColumn columnDESDATE;
+            
+            private global::System.Data.DataColumn columnDESCODE;
+            
+            private global::System.Data.DataColumn columnDESER;
+            
+            private Fdi030zRowChangeEventHandler pa;
+            
+            private Fdi030zRowChangeEventHandler pb;
+            
+            private Fdi030zRowChangeEventHandler pc;
+            
+            private Fdi030zRowChangeEventHandler pd;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi030zDataTable() {
+                this.TableName = "Fdi030z";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi030zDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi030zDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VPFNOColumn {
+                get {
+                    return this.columnVPFNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VALIDTOColumn {
+                get {
+                    return this.columnVALIDTO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPTYPEColumn {
+                get {
+                    return this.columnAPPTYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPCODEColumn {
+                get {
+                    return this.columnAPPCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPNAMEColumn {
+                get {
+                    return this.columnAPPNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BANKCODEColumn {
+                get {
+                    return this.columnBANKCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BANKNAMEColumn {
+                get {
+                    return this.columnBANKNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCTYPEColumn {
+                get {
+                    return this.columnACCTYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURColumn {
+                get {
+                    return this.columnCUR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTLIMITColumn {
+                get {
+                    return this.columnAMTLIMIT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LIMITTYPEColumn {
+                get {
+                    return this.columnLIMITTYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCTODATEColumn {
+                get {
+                    return this.columnACCTODATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INSCColumn {
+                get {
+                    return this.columnINSC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DISCColumn {
+                get {
+                    return this.columnDISC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFECODEColumn {
+                get {
+                    return this.columnSAFECODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAMEColumn {
+                get {
+                    return this.columnSAFENAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFESTSColumn {
+                get {
+                    return this.columnSAFESTS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HSAFECODEColumn {
+                get {
+                    return this.columnHSAFECODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HSAFENAMEColumn {
+                get {
+                    return this.columnHSAFENAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERCODEColumn {
+                get {
+                    return this.columnOPERCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERATORColumn {
+                get {
+                    return this.columnOPERATOR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTACTColumn {
+                get {
+                    return this.columnCONTACT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TELColumn {
+                get {
+                    return this.columnTEL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERDATEColumn {
+                get {
+                    return this.columnOPERDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVCODEColumn {
+                get {
+                    return this.columnREVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVIEWColumn {
+                get {
+                    return this.columnREVIEW;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVDATEColumn {
+                get {
+                    return this.columnREVDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPERCODEColumn {
+                get {
+                    return this.columnAPPERCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPERColumn {
+                get {
+                    return this.columnAPPER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPDATEColumn {
+                get {
+                    return this.columnAPPDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BANKPRTSTSColumn {
+                get {
+                    return this.columnBANKPRTSTS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BANKSTSColumn {
+                get {
+                    return this.columnBANKSTS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BANKOPERCODEColumn {
+                get {
+                    return this.columnBANKOPERCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BANKOPERColumn {
+                get {
+                    return this.columnBANKOPER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BANKDATEColumn {
+                get {
+                    return this.columnBANKDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REMARKColumn {
+                get {
+                    return this.columnREMARK;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESDATEColumn {
+                get {
+                    return this.columnDESDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESCODEColumn {
+                get {
+                    return this.columnDESCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESERColumn {
+                get {
+                    return this.columnDESER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi030zRow this[int index] {
+                get {
+                    return ((Fdi030zRow)(this.Rows[index]));
+                }
+            }
+            
+            public event Fdi030zRowChangeEventHandler Fdi030zRowChanging {
+                add {
+                    this.pa += value;
+                }
+                remove {
+                    this.pa -= value;
+                }
+            }
+            
+            public event Fdi030zRowChangeEventHandler Fdi030zRowChanged {
+                add {
+                    this.pb += value;
+                }
+                remove {
+                    this.pb -= value;
+                }
+            }
+            
+            public event Fdi030zRowChangeEventHandler Fdi030zRowDeleting {
+                add {
+                    this.pc += value;
+                }
+                remove {
+                    this.pc -= value;
+                }
+            }
+            
+            public event Fdi030zRowChangeEventHandler Fdi030zRowDeleted {
+                add {
+                    this.pd += value;
+                }
+                remove {
+                    this.pd -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi030zRow(Fdi030zRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi030zRow AddFdi030zRow(string VPFNO, System.DateTime VALIDTO, string APPTYPE, string APPCODE, string APPNAME, string BANKCODE, string BANKNAME, string ACCTYPE, string CUR, decimal AMTLIMIT, string LIMITTYPE, System.DateTime ACCTODATE, string INSC, string DISC, string SAFECODE, string SAFENAME, string SAFESTS, string HSAFECODE, string HSAFENAME, string OPERCODE, string OPERATOR, string CONTACT, string TEL, System.DateTime OPERDATE, string REVCODE, string REVIEW, System.DateTime REVDATE, string APPERCODE, string APPER, System.DateTime APPDATE, string BANKPRTSTS, string BANKSTS, string BANKOPERCODE, string BANKOPER, System.DateTime BANKDATE, string REMARK, System.DateTime DESDATE, string DESCODE, string DESER) {
+                Fdi030zRow rowFdi030zRow = ((Fdi030zRow)(this.NewRow()));
+                rowFdi030zRow.ItemArray = new object[] {
+                        VPFNO,
+                        VALIDTO,
+                        APPTYPE,
+                        APPCODE,
+                        APPNAME,
+                        BANKCODE,
+                        BANKNAME,
+                        ACCTYPE,
+                        CUR,
+                        AMTLIMIT,
+                        LIMITTYPE,
+                        ACCTODATE,
+                        INSC,
+                        DISC,
+                        SAFECODE,
+                        SAFENAME,
+                        SAFESTS,
+                        HSAFECODE,
+                        HSAFENAME,
+                        OPERCODE,
+                        OPERATOR,
+                        CONTACT,
+                        TEL,
+                        OPERDATE,
+                        REVCODE,
+                        REVIEW,
+                        REVDATE,
+                        APPERCODE,
+                        APPER,
+                        APPDATE,
+                        BANKPRTSTS,
+                        BANKSTS,
+                        BANKOPERCODE,
+                        BANKOPER,
+                        BANKDATE,
+                        REMARK,
+                        DESDATE,
+                        DESCODE,
+                        DESER};
+                this.Rows.Add(rowFdi030zRow);
+                return rowFdi030zRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi030zRow FindByVPFNO(string VPFNO) {
+                return ((Fdi030zRow)(this.Rows.Find(new object[] {
+                            VPFNO})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi030zDataTable cln = ((Fdi030zDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi030zDataTable();
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 // Rebinds the column fields to columns that already exist, by name, after the
