@@ -12,6 +12,176 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
         ///</summary>
         public partial class Fdi033DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnVPFNO;
+            
+            private global::System.Data.DataColumn columnVALIDTO;
+            
+            private global::System.Data.DataColumn columnPAYACC;
+            
+            private global::System.Data.DataColumn columnPAYACCTYPE;
+            
+            private global::System.Data.DataColumn columnCUR;
+            
+            private global::System.Data.DataColumn columnAMT;
+            
+            private global::System.Data.DataColumn columnAMTREG;
+            
+            private global::System.Data.DataColumn columnAMTUSD;
+            
+            private global::System.Data.DataColumn columnRCVBANKCODE;
+            
+            private global::System.Data.DataColumn columnRCVBANKNAME;
+            
+            private global::System.Data.DataColumn columnRCVACC;
+            
+            private global::System.Data.DataColumn columnRCVACCTYPE;
+            
+            private global::System.Data.DataColumn columnBTYPE;
+            
+            private global::System.Data.DataColumn columnRCVUSRCODE;
+            
+            private global::System.Data.DataColumn columnRCVUSRNAME;
+            
+            private global::System.Data.DataColumn columnRCVSAFECODE;
+            
+            private global::System.Data.DataColumn columnRCVSAFENAME;
+            
+            private global::System.Data.DataColumn columnSAFESTS;
+            
+            private global::System.Data.DataColumn columnHSAFECODE;
+            
+            private global::System.Data.DataColumn columnHSAFENAME;
+            
+            private global::System.Data.DataColumn columnOPERCODE;
+            
+            private global::System.Data.DataColumn columnOPERATOR;
+            
+            private global::System.Data.DataColumn columnCONTACT;
+            
+            private global::System.Data.DataColumn columnAPPTYPE;
+            
+            private global::System.Data.DataColumn columnTEL;
+            
+            private global::System.Data.DataColumn columnOPERDATE;
+            
+            private global::System.Data.DataColumn columnREVCODE;
+            
+            private global::System.Data.DataColumn columnREVIEW;
+            
+            private global::System.Data.DataColumn columnREVDATE;
+            
+            private global::System.Data.DataColumn columnAPPERCODE;
+            
+            private global::System.Data.DataColumn columnAPPER;
+            
+            private global::System.Data.DataColumn columnAPPDATE;
+            
+            private global::System.Data.DataColumn columnBANKPRTSTS;
+            
+            private global::System.Data.DataColumn columnBANKSTS;
+            
+            private global::System.Data.DataColumn columnAPPCODE;
+            
+            private global::System.Data.DataColumn columnBANKOPERCODE;
+            
+            private global::System.Data.DataColumn columnBANKOPER;
+            
+            private global::System.Data.DataColumn columnBANKDATE;
+            
+            private global::System.Data.DataColumn columnAUDITSTS;
+            
+            private global::System.Data.DataColumn columnAUDITDATE;
+            
+            private global::System.Data.DataColumn columnREMARK;
+            
+            private global::System.Data.DataColumn columnDESDATE;
+            
+            private global::System.Data.DataColumn columnDESCODE;
+            
+            private global::System.Data.DataColumn columnDESER;
+            
+            private global::System.Data.DataColumn columnAPPNAME;
+            
+            private global::System.Data.DataColumn columnAPPSAFECODE;
+            
+            private global::System.Data.DataColumn columnAPPSAFENAME;
+            
+            private global::System.Data.DataColumn columnPAYBANKCODE;
+            
+            private global::System.Data.DataColumn columnPAYBANKNAME;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi033DataTable() {
+                this.TableName = "Fdi033";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi033DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi033DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VPFNOColumn {
+                get {
+                    return this.columnVPFNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VALIDTOColumn {
+                get {
+                    return this.columnVALIDTO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PAYACCColumn {
+                get {
+                    return this.columnPAYACC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PAYACCTYPEColumn {
+                get {
+                    return this.columnPAYACCTYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURColumn {
+                get {
+                    return this.columnCUR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTColumn {
+                get {
+                    return this.columnAMT;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AMTREGColumn {
                 get {
