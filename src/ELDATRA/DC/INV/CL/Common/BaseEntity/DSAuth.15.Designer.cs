@@ -1044,6 +1044,506 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
                     this[this.tableFdi035.REVDATEColumn] = value;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SAFECODE {
+                get {
+                    return ((string)(this[this.tableFdi035.SAFECODEColumn]));
+                }
+                set {
+                    this[this.tableFdi035.SAFECODEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string APPERCODE {
+                get {
+                    try {
+                        return ((string)(this[this.tableFdi035.APPERCODEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'APPERCODE\' in table \'Fdi035\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi035.APPERCODEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string APPER {
+                get {
+                    try {
+                        return ((string)(this[this.tableFdi035.APPERColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'APPER\' in table \'Fdi035\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi035.APPERColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime APPDATE {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFdi035.APPDATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'APPDATE\' in table \'Fdi035\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi035.APPDATEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BANKPRTSTS {
+                get {
+                    try {
+                        return ((string)(this[this.tableFdi035.BANKPRTSTSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BANKPRTSTS\' in table \'Fdi035\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi035.BANKPRTSTSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BANKSTS {
+                get {
+                    return ((string)(this[this.tableFdi035.BANKSTSColumn]));
+                }
+                set {
+                    this[this.tableFdi035.BANKSTSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BANKOPERCODE {
+                get {
+                    try {
+                        return ((string)(this[this.tableFdi035.BANKOPERCODEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BANKOPERCODE\' in table \'Fdi035\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi035.BANKOPERCODEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BANKOPER {
+                get {
+                    try {
+                        return ((string)(this[this.tableFdi035.BANKOPERColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BANKOPER\' in table \'Fdi035\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi035.BANKOPERColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime BANKDATE {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFdi035.BANKDATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BANKDATE\' in table \'Fdi035\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi035.BANKDATEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AUDITSTS {
+                get {
+                    return ((string)(this[this.tableFdi035.AUDITSTSColumn]));
+                }
+                set {
+                    this[this.tableFdi035.AUDITSTSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime AUDITDATE {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFdi035.AUDITDATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AUDITDATE\' in table \'Fdi035\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi035.AUDITDATEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SAFENAME {
+                get {
+                    return ((string)(this[this.tableFdi035.SAFENAMEColumn]));
+                }
+                set {
+                    this[this.tableFdi035.SAFENAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string REMARK {
+                get {
+                    try {
+                        return ((string)(this[this.tableFdi035.REMARKColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'REMARK\' in table \'Fdi035\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi035.REMARKColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime DESDATE {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFdi035.DESDATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DESDATE\' in table \'Fdi035\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi035.DESDATEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DESCODE {
+                get {
+                    try {
+                        return ((string)(this[this.tableFdi035.DESCODEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DESCODE\' in table \'Fdi035\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi035.DESCODEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DESER {
+                get {
+                    try {
+                        return ((string)(this[this.tableFdi035.DESERColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DESER\' in table \'Fdi035\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi035.DESERColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BTYPE {
+                get {
+                    return ((string)(this[this.tableFdi035.BTYPEColumn]));
+                }
+                set {
+                    this[this.tableFdi035.BTYPEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BANKCODE {
+                get {
+                    return ((string)(this[this.tableFdi035.BANKCODEColumn]));
+                }
+                set {
+                    this[this.tableFdi035.BANKCODEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BANKNAME {
+                get {
+                    return ((string)(this[this.tableFdi035.BANKNAMEColumn]));
+                }
+                set {
+                    this[this.tableFdi035.BANKNAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RCVBANKNAME {
+                get {
+                    return ((string)(this[this.tableFdi035.RCVBANKNAMEColumn]));
+                }
+                set {
+                    this[this.tableFdi035.RCVBANKNAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCAPACCAMTNull() {
+                return this.IsNull(this.tableFdi035.CAPACCAMTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCAPACCAMTNull() {
+                this[this.tableFdi035.CAPACCAMTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFREACCAMTNull() {
+                return this.IsNull(this.tableFdi035.FREACCAMTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFREACCAMTNull() {
+                this[this.tableFdi035.FREACCAMTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOTHERAMTNull() {
+                return this.IsNull(this.tableFdi035.OTHERAMTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOTHERAMTNull() {
+                this[this.tableFdi035.OTHERAMTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBCAMTNull() {
+                return this.IsNull(this.tableFdi035.BCAMTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBCAMTNull() {
+                this[this.tableFdi035.BCAMTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCAPACCAMTUSDNull() {
+                return this.IsNull(this.tableFdi035.CAPACCAMTUSDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCAPACCAMTUSDNull() {
+                this[this.tableFdi035.CAPACCAMTUSDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFREACCAMTUSDNull() {
+                return this.IsNull(this.tableFdi035.FREACCAMTUSDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFREACCAMTUSDNull() {
+                this[this.tableFdi035.FREACCAMTUSDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOTHERAMTUSDNull() {
+                return this.IsNull(this.tableFdi035.OTHERAMTUSDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOTHERAMTUSDNull() {
+                this[this.tableFdi035.OTHERAMTUSDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBCAMTUSDNull() {
+                return this.IsNull(this.tableFdi035.BCAMTUSDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBCAMTUSDNull() {
+                this[this.tableFdi035.BCAMTUSDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFCTSNUMNull() {
+                return this.IsNull(this.tableFdi035.FCTSNUMColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFCTSNUMNull() {
+                this[this.tableFdi035.FCTSNUMColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREVCODENull() {
+                return this.IsNull(this.tableFdi035.REVCODEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREVCODENull() {
+                this[this.tableFdi035.REVCODEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREVIEWNull() {
+                return this.IsNull(this.tableFdi035.REVIEWColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREVIEWNull() {
+                this[this.tableFdi035.REVIEWColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREVDATENull() {
+                return this.IsNull(this.tableFdi035.REVDATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREVDATENull() {
+                this[this.tableFdi035.REVDATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAPPERCODENull() {
+                return this.IsNull(this.tableFdi035.APPERCODEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAPPERCODENull() {
+                this[this.tableFdi035.APPERCODEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAPPERNull() {
+                return this.IsNull(this.tableFdi035.APPERColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAPPERNull() {
+                this[this.tableFdi035.APPERColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAPPDATENull() {
+                return this.IsNull(this.tableFdi035.APPDATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAPPDATENull() {
+                this[this.tableFdi035.APPDATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBANKPRTSTSNull() {
+                return this.IsNull(this.tableFdi035.BANKPRTSTSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBANKPRTSTSNull() {
+                this[this.tableFdi035.BANKPRTSTSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBANKOPERCODENull() {
+                return this.IsNull(this.tableFdi035.BANKOPERCODEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBANKOPERCODENull() {
+                this[this.tableFdi035.BANKOPERCODEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBANKOPERNull() {
+                return this.IsNull(this.tableFdi035.BANKOPERColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBANKOPERNull() {
+                this[this.tableFdi035.BANKOPERColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBANKDATENull() {
+                return this.IsNull(this.tableFdi035.BANKDATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBANKDATENull() {
+                this[this.tableFdi035.BANKDATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAUDITDATENull() {
+                return this.IsNull(this.tableFdi035.AUDITDATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAUDITDATENull() {
+                this[this.tableFdi035.AUDITDATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREMARKNull() {
+                return this.IsNull(this.tableFdi035.REMARKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREMARKNull() {
+                this[this.tableFdi035.REMARKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDESDATENull() {
+                return this.IsNull(this.tableFdi035.DESDATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDESDATENull() {
+                this[this.tableFdi035.DESDATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDESCODENull() {
+                return this.IsNull(this.tableFdi035.DESCODEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDESCODENull() {
+                this[this.tableFdi035.DESCODEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDESERNull() {
+                return this.IsNull(this.tableFdi035.DESERColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDESERNull() {
+                this[this.tableFdi035.DESERColumn] = global::System.Convert.DBNull;
+            }
         }
     }
 }
