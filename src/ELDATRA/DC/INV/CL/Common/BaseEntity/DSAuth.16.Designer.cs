@@ -2,6 +2,309 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
     public partial class DSAuth : global::System.Data.DataSet {
 
         public partial class Fdi036Row : global::System.Data.DataRow {
+            
+            private Fdi036DataTable tableFdi036;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi036Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFdi036 = ((Fdi036DataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VPFNO {
+                get {
+                    return ((string)(this[this.tableFdi036.VPFNOColumn]));
+                }
+                set {
+                    this[this.tableFdi036.VPFNOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime VALIDTO {
+                get {
+                    return ((global::System.DateTime)(this[this.tableFdi036.VALIDTOColumn]));
+                }
+                set {
+                    this[this.tableFdi036.VALIDTOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CTRCODE {
+                get {
+                    return ((string)(this[this.tableFdi036.CTRCODEColumn]));
+                }
+                set {
+                    this[this.tableFdi036.CTRCODEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CTRNAME {
+                get {
+                    return ((string)(this[this.tableFdi036.CTRNAMEColumn]));
+                }
+                set {
+                    this[this.tableFdi036.CTRNAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CUR {
+                get {
+                    return ((string)(this[this.tableFdi036.CURColumn]));
+                }
+                set {
+                    this[this.tableFdi036.CURColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CURNAME {
+                get {
+                    return ((string)(this[this.tableFdi036.CURNAMEColumn]));
+                }
+                set {
+                    this[this.tableFdi036.CURNAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double AMT {
+                get {
+                    return ((double)(this[this.tableFdi036.AMTColumn]));
+                }
+                set {
+                    this[this.tableFdi036.AMTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double AMTREG {
+                get {
+                    return ((double)(this[this.tableFdi036.AMTREGColumn]));
+                }
+                set {
+                    this[this.tableFdi036.AMTREGColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double AMTUSD {
+                get {
+                    return ((double)(this[this.tableFdi036.AMTUSDColumn]));
+                }
+                set {
+                    this[this.tableFdi036.AMTUSDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double CAPACCAMT {
+                get {
+                    try {
+                        return ((double)(this[this.tableFdi036.CAPACCAMTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CAPACCAMT\' in table \'Fdi036\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi036.CAPACCAMTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double FREACCAMT {
+                get {
+                    try {
+                        return ((double)(this[this.tableFdi036.FREACCAMTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FREACCAMT\' in table \'Fdi036\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi036.FREACCAMTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double OTHERAMT {
+                get {
+                    try {
+                        return ((double)(this[this.tableFdi036.OTHERAMTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OTHERAMT\' in table \'Fdi036\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi036.OTHERAMTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ENCODE {
+                get {
+                    return ((string)(this[this.tableFdi036.ENCODEColumn]));
+                }
+                set {
+                    this[this.tableFdi036.ENCODEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double BCAMT {
+                get {
+                    try {
+                        return ((double)(this[this.tableFdi036.BCAMTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BCAMT\' in table \'Fdi036\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi036.BCAMTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double CAPACCAMTUSD {
+                get {
+                    try {
+                        return ((double)(this[this.tableFdi036.CAPACCAMTUSDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CAPACCAMTUSD\' in table \'Fdi036\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi036.CAPACCAMTUSDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double FREACCAMTUSD {
+                get {
+                    try {
+                        return ((double)(this[this.tableFdi036.FREACCAMTUSDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FREACCAMTUSD\' in table \'Fdi036\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi036.FREACCAMTUSDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double OTHERAMTUSD {
+                get {
+                    try {
+                        return ((double)(this[this.tableFdi036.OTHERAMTUSDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OTHERAMTUSD\' in table \'Fdi036\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi036.OTHERAMTUSDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double BCAMTUSD {
+                get {
+                    try {
+                        return ((double)(this[this.tableFdi036.BCAMTUSDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BCAMTUSD\' in table \'Fdi036\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi036.BCAMTUSDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CAPSOURCE {
+                get {
+                    return ((string)(this[this.tableFdi036.CAPSOURCEColumn]));
+                }
+                set {
+                    this[this.tableFdi036.CAPSOURCEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string USAGE {
+                get {
+                    return ((string)(this[this.tableFdi036.USAGEColumn]));
+                }
+                set {
+                    this[this.tableFdi036.USAGEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RCBPNUM {
+                get {
+                    try {
+                        return ((int)(this[this.tableFdi036.RCBPNUMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RCBPNUM\' in table \'Fdi036\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFdi036.RCBPNUMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double RCBPAMTREG {
+                get {
+                    return ((double)(this[this.tableFdi036.RCBPAMTREGColumn]));
+                }
+                set {
+                    this[this.tableFdi036.RCBPAMTREGColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double RCBPAMTUSD {
+                get {
+                    return ((double)(this[this.tableFdi036.RCBPAMTUSDColumn]));
+                }
+                set {
+                    this[this.tableFdi036.RCBPAMTUSDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ENNAME {
+                get {
+                    return ((string)(this[this.tableFdi036.ENNAMEColumn]));
+                }
+                set {
+                    this[this.tableFdi036.ENNAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SAFESTS {
+                get {
+                    return ((string)(this[this.tableFdi036.SAFESTSColumn]));
+                }
+                set {
+                    this[this.tableFdi036.SAFESTSColumn] = value;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string HSAFECODE {

@@ -1301,6 +1301,154 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
                 this.columnCINVNAME = base.Columns["CINVNAME"];
                 this.columnSAFECODE = base.Columns["SAFECODE"];
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnVFPNO = new global::System.Data.DataColumn("VFPNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVFPNO);
+                this.columnENCODE = new global::System.Data.DataColumn("ENCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENCODE);
+                this.columnSAFENAME = new global::System.Data.DataColumn("SAFENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFENAME);
+                this.columnFERNO = new global::System.Data.DataColumn("FERNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFERNO);
+                this.columnSEQNO = new global::System.Data.DataColumn("SEQNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQNO);
+                this.columnRCVUSR = new global::System.Data.DataColumn("RCVUSR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVUSR);
+                this.columnCUR = new global::System.Data.DataColumn("CUR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCUR);
+                this.columnCURNAME = new global::System.Data.DataColumn("CURNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCURNAME);
+                this.columnAMT = new global::System.Data.DataColumn("AMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMT);
+                this.columnAMTREG = new global::System.Data.DataColumn("AMTREG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTREG);
+                this.columnAMTUSD = new global::System.Data.DataColumn("AMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTUSD);
+                this.columnENNAME = new global::System.Data.DataColumn("ENNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENNAME);
+                this.columnFINVCODE = new global::System.Data.DataColumn("FINVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVCODE);
+                this.columnFINVNAME = new global::System.Data.DataColumn("FINVNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVNAME);
+                this.columnCTRCODE = new global::System.Data.DataColumn("CTRCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCTRCODE);
+                this.columnCTRNAME = new global::System.Data.DataColumn("CTRNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCTRNAME);
+                this.columnCINVCODE = new global::System.Data.DataColumn("CINVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCINVCODE);
+                this.columnCINVNAME = new global::System.Data.DataColumn("CINVNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCINVNAME);
+                this.columnSAFECODE = new global::System.Data.DataColumn("SAFECODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFECODE);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnVFPNO,
+                                this.columnENCODE,
+                                this.columnFERNO,
+                                this.columnFINVCODE,
+                                this.columnCINVCODE}, true));
+                this.columnVFPNO.AllowDBNull = false;
+                this.columnENCODE.AllowDBNull = false;
+                this.columnSAFENAME.AllowDBNull = false;
+                this.columnFERNO.AllowDBNull = false;
+                this.columnSEQNO.AllowDBNull = false;
+                this.columnRCVUSR.AllowDBNull = false;
+                this.columnCUR.AllowDBNull = false;
+                this.columnCURNAME.AllowDBNull = false;
+                this.columnAMT.AllowDBNull = false;
+                this.columnAMTREG.AllowDBNull = false;
+                this.columnAMTUSD.AllowDBNull = false;
+                this.columnENNAME.AllowDBNull = false;
+                this.columnFINVCODE.AllowDBNull = false;
+                this.columnFINVNAME.AllowDBNull = false;
+                this.columnCTRCODE.AllowDBNull = false;
+                this.columnCTRNAME.AllowDBNull = false;
+                this.columnCINVCODE.AllowDBNull = false;
+                this.columnCINVNAME.AllowDBNull = false;
+                this.columnSAFECODE.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi035aRow NewFdi035aRow() {
+                return ((Fdi035aRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Fdi035aRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Fdi035aRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Fdi035aRowChanged != null)) {
+                    this.Fdi035aRowChanged(this, new Fdi035aRowChangeEvent(((Fdi035aRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.Fdi035aRowChanging != null)) {
+                    this.Fdi035aRowChanging(this, new Fdi035aRowChangeEvent(((Fdi035aRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Fdi035aRowDeleted != null)) {
+                    this.Fdi035aRowDeleted(this, new Fdi035aRowChangeEvent(((Fdi035aRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Fdi035aRowDeleting != null)) {
+                    this.Fdi035aRowDeleting(this, new Fdi035aRowChangeEvent(((Fdi035aRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveFdi035aRow(Fdi035aRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DSAuth ds = new DSAuth();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Fdi035aDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
         }
     }
 }

@@ -13,6 +13,292 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
         ///</summary>
         public partial class Fdi036aDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columnVFPNO;
+            
+            private global::System.Data.DataColumn columnENCODE;
+            
+            private global::System.Data.DataColumn columnCURNAME;
+            
+            private global::System.Data.DataColumn columnAMT;
+            
+            private global::System.Data.DataColumn columnAMTREG;
+            
+            private global::System.Data.DataColumn columnAMTUSD;
+            
+            private global::System.Data.DataColumn columnFINVCODE;
+            
+            private global::System.Data.DataColumn columnFINVNAME;
+            
+            private global::System.Data.DataColumn columnCTRCODE;
+            
+            private global::System.Data.DataColumn columnCTRNAME;
+            
+            private global::System.Data.DataColumn columnFERNO;
+            
+            private global::System.Data.DataColumn columnSEQNO;
+            
+            private global::System.Data.DataColumn columnRCVUSR;
+            
+            private global::System.Data.DataColumn columnCUR;
+            
+            private Fdi036aRowChangeEventHandler lk;
+            
+            private Fdi036aRowChangeEventHandler ll;
+            
+            private Fdi036aRowChangeEventHandler lm;
+            
+            private Fdi036aRowChangeEventHandler ln;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi036aDataTable() {
+                this.TableName = "Fdi036a";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi036aDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi036aDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VFPNOColumn {
+                get {
+                    return this.columnVFPNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENCODEColumn {
+                get {
+                    return this.columnENCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURNAMEColumn {
+                get {
+                    return this.columnCURNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTColumn {
+                get {
+                    return this.columnAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTREGColumn {
+                get {
+                    return this.columnAMTREG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTUSDColumn {
+                get {
+                    return this.columnAMTUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FINVCODEColumn {
+                get {
+                    return this.columnFINVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FINVNAMEColumn {
+                get {
+                    return this.columnFINVNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CTRCODEColumn {
+                get {
+                    return this.columnCTRCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CTRNAMEColumn {
+                get {
+                    return this.columnCTRNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERNOColumn {
+                get {
+                    return this.columnFERNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEQNOColumn {
+                get {
+                    return this.columnSEQNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RCVUSRColumn {
+                get {
+                    return this.columnRCVUSR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURColumn {
+                get {
+                    return this.columnCUR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi036aRow this[int index] {
+                get {
+                    return ((Fdi036aRow)(this.Rows[index]));
+                }
+            }
+            
+            public event Fdi036aRowChangeEventHandler Fdi036aRowChanging {
+                add {
+                    this.lk += value;
+                }
+                remove {
+                    this.lk -= value;
+                }
+            }
+            
+            public event Fdi036aRowChangeEventHandler Fdi036aRowChanged {
+                add {
+                    this.ll += value;
+                }
+                remove {
+                    this.ll -= value;
+                }
+            }
+            
+            public event Fdi036aRowChangeEventHandler Fdi036aRowDeleting {
+                add {
+                    this.lm += value;
+                }
+                remove {
+                    this.lm -= value;
+                }
+            }
+            
+            public event Fdi036aRowChangeEventHandler Fdi036aRowDeleted {
+                add {
+                    this.ln += value;
+                }
+                remove {
+                    this.ln -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi036aRow(Fdi036aRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi036aRow AddFdi036aRow(string VFPNO, string ENCODE, string CURNAME, double AMT, double AMTREG, double AMTUSD, string FINVCODE, string FINVNAME, string CTRCODE, string CTRNAME, int FERNO, int SEQNO, string RCVUSR, string CUR) {
+                Fdi036aRow rowFdi036aRow = ((Fdi036aRow)(this.NewRow()));
+                rowFdi036aRow.ItemArray = new object[] {
+                        VFPNO,
+                        ENCODE,
+                        CURNAME,
+                        AMT,
+                        AMTREG,
+                        AMTUSD,
+                        FINVCODE,
+                        FINVNAME,
+                        CTRCODE,
+                        CTRNAME,
+                        FERNO,
+                        SEQNO,
+                        RCVUSR,
+                        CUR};
+                this.Rows.Add(rowFdi036aRow);
+                return rowFdi036aRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi036aRow FindByVFPNOENCODEFINVCODEFERNO(string VFPNO, string ENCODE, string FINVCODE, int FERNO) {
+                return ((Fdi036aRow)(this.Rows.Find(new object[] {
+                            VFPNO,
+                            ENCODE,
+                            FINVCODE,
+                            FERNO})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi036aDataTable cln = ((Fdi036aDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi036aDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnVFPNO = base.Columns["VFPNO"];
+                this.columnENCODE = base.Columns["ENCODE"];
+                this.columnCURNAME = base.Columns["CURNAME"];
+                this.columnAMT = base.Columns["AMT"];
+                this.columnAMTREG = base.Columns["AMTREG"];
+                this.columnAMTUSD = base.Columns["AMTUSD"];
+                this.columnFINVCODE = base.Columns["FINVCODE"];
+                this.columnFINVNAME = base.Columns["FINVNAME"];
+                this.columnCTRCODE = base.Columns["CTRCODE"];
+                this.columnCTRNAME = base.Columns["CTRNAME"];
+                this.columnFERNO = base.Columns["FERNO"];
+                this.columnSEQNO = base.Columns["SEQNO"];
+                this.columnRCVUSR = base.Columns["RCVUSR"];
+                this.columnCUR = base.Columns["CUR"];
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnVFPNO = new global::System.Data.DataColumn("VFPNO", typeof(string), null, global::System.Data.MappingType.Element);
