@@ -123,32 +123,32 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.nh != null)) {
-                    this.nh(this, new Fdi045aRowChangeEvent(((Fdi045aRow)(e.Row)), e.Action));
+                if ((this.Fdi045aRowChanged != null)) {
+                    this.Fdi045aRowChanged(this, new Fdi045aRowChangeEvent(((Fdi045aRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ng != null)) {
-                    this.ng(this, new Fdi045aRowChangeEvent(((Fdi045aRow)(e.Row)), e.Action));
+                if ((this.Fdi045aRowChanging != null)) {
+                    this.Fdi045aRowChanging(this, new Fdi045aRowChangeEvent(((Fdi045aRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.nj != null)) {
-                    this.nj(this, new Fdi045aRowChangeEvent(((Fdi045aRow)(e.Row)), e.Action));
+                if ((this.Fdi045aRowDeleted != null)) {
+                    this.Fdi045aRowDeleted(this, new Fdi045aRowChangeEvent(((Fdi045aRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ni != null)) {
-                    this.ni(this, new Fdi045aRowChangeEvent(((Fdi045aRow)(e.Row)), e.Action));
+                if ((this.Fdi045aRowDeleting != null)) {
+                    this.Fdi045aRowDeleting(this, new Fdi045aRowChangeEvent(((Fdi045aRow)(e.Row)), e.Action));
                 }
             }
             

@@ -293,8 +293,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.Fdi041RowChanged != null)) {
-                    this.Fdi041RowChanged(this, new Fdi041RowChangeEvent(((DSAuth.Fdi041Row)(e.Row)), e.Action));
+                if ((this.mj != null)) {
+                    this.mj(this, new Fdi041RowChangeEvent(((DSAuth.Fdi041Row)(e.Row)), e.Action));
                 }
             }
             
@@ -305,8 +305,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.Fdi041RowChanging != null)) {
-                    this.Fdi041RowChanging(this, new Fdi041RowChangeEvent(((DSAuth.Fdi041Row)(e.Row)), e.Action));
+                if ((this.mi != null)) {
+                    this.mi(this, new Fdi041RowChangeEvent(((DSAuth.Fdi041Row)(e.Row)), e.Action));
                 }
             }
             
@@ -317,8 +317,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.Fdi041RowDeleted != null)) {
-                    this.Fdi041RowDeleted(this, new Fdi041RowChangeEvent(((DSAuth.Fdi041Row)(e.Row)), e.Action));
+                if ((this.ml != null)) {
+                    this.ml(this, new Fdi041RowChangeEvent(((DSAuth.Fdi041Row)(e.Row)), e.Action));
                 }
             }
             
@@ -328,8 +328,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.Fdi041RowDeleting != null)) {
-                    this.Fdi041RowDeleting(this, new Fdi041RowChangeEvent(((DSAuth.Fdi041Row)(e.Row)), e.Action));
+                if ((this.mk != null)) {
+                    this.mk(this, new Fdi041RowChangeEvent(((DSAuth.Fdi041Row)(e.Row)), e.Action));
                 }
             }
             

@@ -278,8 +278,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "14.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.Fdi037RowChanged != null)) {
-                    this.Fdi037RowChanged(this, new Fdi037RowChangeEvent(((Fdi037Row)(e.Row)), e.Action));
+                if ((this.lp != null)) {
+                    this.lp(this, new Fdi037RowChangeEvent(((Fdi037Row)(e.Row)), e.Action));
                 }
             }
 
@@ -287,8 +287,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "14.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.Fdi037RowChanging != null)) {
-                    this.Fdi037RowChanging(this, new Fdi037RowChangeEvent(((Fdi037Row)(e.Row)), e.Action));
+                if ((this.lo != null)) {
+                    this.lo(this, new Fdi037RowChangeEvent(((Fdi037Row)(e.Row)), e.Action));
                 }
             }
 
@@ -296,8 +296,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "14.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.Fdi037RowDeleted != null)) {
-                    this.Fdi037RowDeleted(this, new Fdi037RowChangeEvent(((Fdi037Row)(e.Row)), e.Action));
+                if ((this.lr != null)) {
+                    this.lr(this, new Fdi037RowChangeEvent(((Fdi037Row)(e.Row)), e.Action));
                 }
             }
 
@@ -305,8 +305,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "14.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.Fdi037RowDeleting != null)) {
-                    this.Fdi037RowDeleting(this, new Fdi037RowChangeEvent(((Fdi037Row)(e.Row)), e.Action));
+                if ((this.lq != null)) {
+                    this.lq(this, new Fdi037RowChangeEvent(((Fdi037Row)(e.Row)), e.Action));
                 }
             }
             

@@ -111,32 +111,32 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.lt != null)) {
-                    this.lt(this, new Fdi037aRowChangeEvent(((Fdi037aRow)(e.Row)), e.Action));
+                if ((this.Fdi037aRowChanged != null)) {
+                    this.Fdi037aRowChanged(this, new Fdi037aRowChangeEvent(((Fdi037aRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ls != null)) {
-                    this.ls(this, new Fdi037aRowChangeEvent(((Fdi037aRow)(e.Row)), e.Action));
+                if ((this.Fdi037aRowChanging != null)) {
+                    this.Fdi037aRowChanging(this, new Fdi037aRowChangeEvent(((Fdi037aRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.lv != null)) {
-                    this.lv(this, new Fdi037aRowChangeEvent(((Fdi037aRow)(e.Row)), e.Action));
+                if ((this.Fdi037aRowDeleted != null)) {
+                    this.Fdi037aRowDeleted(this, new Fdi037aRowChangeEvent(((Fdi037aRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.lu != null)) {
-                    this.lu(this, new Fdi037aRowChangeEvent(((Fdi037aRow)(e.Row)), e.Action));
+                if ((this.Fdi037aRowDeleting != null)) {
+                    this.Fdi037aRowDeleting(this, new Fdi037aRowChangeEvent(((Fdi037aRow)(e.Row)), e.Action));
                 }
             }
             

@@ -276,32 +276,32 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.Fdi039RowChanged != null)) {
-                    this.Fdi039RowChanged(this, new Fdi039RowChangeEvent(((Fdi039Row)(e.Row)), e.Action));
+                if ((this.lx != null)) {
+                    this.lx(this, new Fdi039RowChangeEvent(((Fdi039Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.Fdi039RowChanging != null)) {
-                    this.Fdi039RowChanging(this, new Fdi039RowChangeEvent(((Fdi039Row)(e.Row)), e.Action));
+                if ((this.lw != null)) {
+                    this.lw(this, new Fdi039RowChangeEvent(((Fdi039Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.Fdi039RowDeleted != null)) {
-                    this.Fdi039RowDeleted(this, new Fdi039RowChangeEvent(((Fdi039Row)(e.Row)), e.Action));
+                if ((this.lz != null)) {
+                    this.lz(this, new Fdi039RowChangeEvent(((Fdi039Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.Fdi039RowDeleting != null)) {
-                    this.Fdi039RowDeleting(this, new Fdi039RowChangeEvent(((Fdi039Row)(e.Row)), e.Action));
+                if ((this.ly != null)) {
+                    this.ly(this, new Fdi039RowChangeEvent(((Fdi039Row)(e.Row)), e.Action));
                 }
             }
             
