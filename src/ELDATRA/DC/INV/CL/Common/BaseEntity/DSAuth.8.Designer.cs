@@ -15,6 +15,273 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity
     {
         public partial class Fdi040aDataTable : DataTable, IEnumerable
         {
+            private global::System.Data.DataColumn columnVFPNO;
+
+            private global::System.Data.DataColumn columnENCODE;
+
+            private global::System.Data.DataColumn columnCURNAME;
+
+            private global::System.Data.DataColumn columnAMT;
+
+            private global::System.Data.DataColumn columnAMTREG;
+
+            private global::System.Data.DataColumn columnAMTUSD;
+
+            private global::System.Data.DataColumn columnFERNO;
+
+            private global::System.Data.DataColumn columnSEQNO;
+
+            private global::System.Data.DataColumn columnCINVCODE;
+
+            private global::System.Data.DataColumn columnCINVNAME;
+
+            private global::System.Data.DataColumn columnSAFECODE;
+
+            private global::System.Data.DataColumn columnSAFENAME;
+
+            private global::System.Data.DataColumn columnACC;
+
+            private global::System.Data.DataColumn columnACCTYPE;
+
+            private global::System.Data.DataColumn columnUSAGE;
+
+            private global::System.Data.DataColumn columnCUR;
+
+            private Fdi040aRowChangeEventHandler me;
+
+            private Fdi040aRowChangeEventHandler mf;
+
+            private Fdi040aRowChangeEventHandler mg;
+
+            private Fdi040aRowChangeEventHandler mh;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi040aDataTable()
+            {
+                this.TableName = "Fdi040a";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi040aDataTable(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi040aDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context)
+            {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VFPNOColumn
+            {
+                get
+                {
+                    return this.columnVFPNO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENCODEColumn
+            {
+                get
+                {
+                    return this.columnENCODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURNAMEColumn
+            {
+                get
+                {
+                    return this.columnCURNAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTColumn
+            {
+                get
+                {
+                    return this.columnAMT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTREGColumn
+            {
+                get
+                {
+                    return this.columnAMTREG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTUSDColumn
+            {
+                get
+                {
+                    return this.columnAMTUSD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERNOColumn
+            {
+                get
+                {
+                    return this.columnFERNO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEQNOColumn
+            {
+                get
+                {
+                    return this.columnSEQNO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CINVCODEColumn
+            {
+                get
+                {
+                    return this.columnCINVCODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CINVNAMEColumn
+            {
+                get
+                {
+                    return this.columnCINVNAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFECODEColumn
+            {
+                get
+                {
+                    return this.columnSAFECODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAMEColumn
+            {
+                get
+                {
+                    return this.columnSAFENAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCColumn
+            {
+                get
+                {
+                    return this.columnACC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCTYPEColumn
+            {
+                get
+                {
+                    return this.columnACCTYPE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn USAGEColumn
+            {
+                get
+                {
+                    return this.columnUSAGE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURColumn
+            {
+                get
+                {
+                    return this.columnCUR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count
+            {
+                get
+                {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi040aRow this[int index]
+            {
+                get
+                {
+                    return ((Fdi040aRow)(this.Rows[index]));
+                }
+            }
+
+            public event Fdi040aRowChangeEventHandler Fdi040aRowChanging
+            {
+                [MethodImpl(MethodImplOptions.Synchronized)]
+                add
+                {
+                    this.me = (Fdi040aRowChangeEventHandler)Delegate.Combine(this.me, value);
+                }
+                [MethodImpl(MethodImplOptions.Synchronized)]
+                remove
+                {
+                    this.me = (Fdi040aRowChangeEventHandler)Delegate.Remove(this.me, value);
+                }
+            }
+
+            public event Fdi040aRowChangeEventHandler Fdi040aRowChanged
+            {
+                [MethodImpl(MethodImplOptions.Synchronized)]
+                add
+                {
+                    this.mf = (Fdi040aRowChangeEventHandler)Delegate.Combine(this.mf, value);
+                }
+                [MethodImpl(MethodImplOptions.Synchronized)]
+                remove
+                {
+                    this.mf = (Fdi040aRowChangeEventHandler)Delegate.Remove(this.mf, value);
+                }
+            }
+
             public event Fdi040aRowChangeEventHandler Fdi040aRowDeleting
             {
                 [MethodImpl(MethodImplOptions.Synchronized)]

@@ -717,6 +717,403 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
                     return this.columnSAFECODE;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESDATEColumn {
+                get {
+                    return this.columnDESDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESCODEColumn {
+                get {
+                    return this.columnDESCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESERColumn {
+                get {
+                    return this.columnDESER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAMEColumn {
+                get {
+                    return this.columnSAFENAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEQNOColumn {
+                get {
+                    return this.columnSEQNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BTYPEColumn {
+                get {
+                    return this.columnBTYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BANKCODEColumn {
+                get {
+                    return this.columnBANKCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BANKNAMEColumn {
+                get {
+                    return this.columnBANKNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi040Row this[int index] {
+                get {
+                    return ((Fdi040Row)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi040Row(Fdi040Row row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi040Row AddFdi040Row(string VPFNO, System.DateTime VALIDTO, string CUR, string CURNAME, double AMT, double AMTUSD, double AMTREG, string CAPSOURCE, double ACCAMT, double ACCAMTUSD, string SAFESTS, string HSAFECODE, string ENCODE, string HSAFENAME, string OPERCODE, string OPERATOR, string CONTACT, string TEL, System.DateTime OPERDATE, string REVCODE, string REVIEW, System.DateTime REVDATE, string APPERCODE, string ENNAME, string APPER, System.DateTime APPDATE, string BANKPRTSTS, string BANKSTS, System.DateTime BANKDATE, string BANKOPERCODE, string BANKOPER, string AUDITSTS, System.DateTime AUDITDATE, string REMARK, string SAFECODE, System.DateTime DESDATE, string DESCODE, string DESER, string SAFENAME, int SEQNO, string BTYPE, string BANKCODE, string BANKNAME) {
+                Fdi040Row rowFdi040Row = ((Fdi040Row)(this.NewRow()));
+                rowFdi040Row.ItemArray = new object[] {
+                        VPFNO,
+                        VALIDTO,
+                        CUR,
+                        CURNAME,
+                        AMT,
+                        AMTUSD,
+                        AMTREG,
+                        CAPSOURCE,
+                        ACCAMT,
+                        ACCAMTUSD,
+                        SAFESTS,
+                        HSAFECODE,
+                        ENCODE,
+                        HSAFENAME,
+                        OPERCODE,
+                        OPERATOR,
+                        CONTACT,
+                        TEL,
+                        OPERDATE,
+                        REVCODE,
+                        REVIEW,
+                        REVDATE,
+                        APPERCODE,
+                        ENNAME,
+                        APPER,
+                        APPDATE,
+                        BANKPRTSTS,
+                        BANKSTS,
+                        BANKDATE,
+                        BANKOPERCODE,
+                        BANKOPER,
+                        AUDITSTS,
+                        AUDITDATE,
+                        REMARK,
+                        SAFECODE,
+                        DESDATE,
+                        DESCODE,
+                        DESER,
+                        SAFENAME,
+                        SEQNO,
+                        BTYPE,
+                        BANKCODE,
+                        BANKNAME};
+                this.Rows.Add(rowFdi040Row);
+                return rowFdi040Row;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi040Row FindByVPFNO(string VPFNO) {
+                return ((Fdi040Row)(this.Rows.Find(new object[] {
+                            VPFNO})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi040DataTable cln = ((Fdi040DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi040DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnVPFNO = base.Columns["VPFNO"];
+                this.columnVALIDTO = base.Columns["VALIDTO"];
+                this.columnCUR = base.Columns["CUR"];
+                this.columnCURNAME = base.Columns["CURNAME"];
+                this.columnAMT = base.Columns["AMT"];
+                this.columnAMTUSD = base.Columns["AMTUSD"];
+                this.columnAMTREG = base.Columns["AMTREG"];
+                this.columnCAPSOURCE = base.Columns["CAPSOURCE"];
+                this.columnACCAMT = base.Columns["ACCAMT"];
+                this.columnACCAMTUSD = base.Columns["ACCAMTUSD"];
+                this.columnSAFESTS = base.Columns["SAFESTS"];
+                this.columnHSAFECODE = base.Columns["HSAFECODE"];
+                this.columnENCODE = base.Columns["ENCODE"];
+                this.columnHSAFENAME = base.Columns["HSAFENAME"];
+                this.columnOPERCODE = base.Columns["OPERCODE"];
+                this.columnOPERATOR = base.Columns["OPERATOR"];
+                this.columnCONTACT = base.Columns["CONTACT"];
+                this.columnTEL = base.Columns["TEL"];
+                this.columnOPERDATE = base.Columns["OPERDATE"];
+                this.columnREVCODE = base.Columns["REVCODE"];
+                this.columnREVIEW = base.Columns["REVIEW"];
+                this.columnREVDATE = base.Columns["REVDATE"];
+                this.columnAPPERCODE = base.Columns["APPERCODE"];
+                this.columnENNAME = base.Columns["ENNAME"];
+                this.columnAPPER = base.Columns["APPER"];
+                this.columnAPPDATE = base.Columns["APPDATE"];
+                this.columnBANKPRTSTS = base.Columns["BANKPRTSTS"];
+                this.columnBANKSTS = base.Columns["BANKSTS"];
+                this.columnBANKDATE = base.Columns["BANKDATE"];
+                this.columnBANKOPERCODE = base.Columns["BANKOPERCODE"];
+                this.columnBANKOPER = base.Columns["BANKOPER"];
+                this.columnAUDITSTS = base.Columns["AUDITSTS"];
+                this.columnAUDITDATE = base.Columns["AUDITDATE"];
+                this.columnREMARK = base.Columns["REMARK"];
+                this.columnSAFECODE = base.Columns["SAFECODE"];
+                this.columnDESDATE = base.Columns["DESDATE"];
+                this.columnDESCODE = base.Columns["DESCODE"];
+                this.columnDESER = base.Columns["DESER"];
+                this.columnSAFENAME = base.Columns["SAFENAME"];
+                this.columnSEQNO = base.Columns["SEQNO"];
+                this.columnBTYPE = base.Columns["BTYPE"];
+                this.columnBANKCODE = base.Columns["BANKCODE"];
+                this.columnBANKNAME = base.Columns["BANKNAME"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnVPFNO = new global::System.Data.DataColumn("VPFNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVPFNO);
+                this.columnVALIDTO = new global::System.Data.DataColumn("VALIDTO", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVALIDTO);
+                this.columnCUR = new global::System.Data.DataColumn("CUR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCUR);
+                this.columnCURNAME = new global::System.Data.DataColumn("CURNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCURNAME);
+                this.columnAMT = new global::System.Data.DataColumn("AMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMT);
+                this.columnAMTUSD = new global::System.Data.DataColumn("AMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTUSD);
+                this.columnAMTREG = new global::System.Data.DataColumn("AMTREG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTREG);
+                this.columnCAPSOURCE = new global::System.Data.DataColumn("CAPSOURCE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCAPSOURCE);
+                this.columnACCAMT = new global::System.Data.DataColumn("ACCAMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACCAMT);
+                this.columnACCAMTUSD = new global::System.Data.DataColumn("ACCAMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACCAMTUSD);
+                this.columnSAFESTS = new global::System.Data.DataColumn("SAFESTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFESTS);
+                this.columnHSAFECODE = new global::System.Data.DataColumn("HSAFECODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHSAFECODE);
+                this.columnENCODE = new global::System.Data.DataColumn("ENCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENCODE);
+                this.columnHSAFENAME = new global::System.Data.DataColumn("HSAFENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHSAFENAME);
+                this.columnOPERCODE = new global::System.Data.DataColumn("OPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERCODE);
+                this.columnOPERATOR = new global::System.Data.DataColumn("OPERATOR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERATOR);
+                this.columnCONTACT = new global::System.Data.DataColumn("CONTACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTACT);
+                this.columnTEL = new global::System.Data.DataColumn("TEL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTEL);
+                this.columnOPERDATE = new global::System.Data.DataColumn("OPERDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERDATE);
+                this.columnREVCODE = new global::System.Data.DataColumn("REVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVCODE);
+                this.columnREVIEW = new global::System.Data.DataColumn("REVIEW", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVIEW);
+                this.columnREVDATE = new global::System.Data.DataColumn("REVDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVDATE);
+                this.columnAPPERCODE = new global::System.Data.DataColumn("APPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPERCODE);
+                this.columnENNAME = new global::System.Data.DataColumn("ENNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENNAME);
+                this.columnAPPER = new global::System.Data.DataColumn("APPER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPER);
+                this.columnAPPDATE = new global::System.Data.DataColumn("APPDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPDATE);
+                this.columnBANKPRTSTS = new global::System.Data.DataColumn("BANKPRTSTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKPRTSTS);
+                this.columnBANKSTS = new global::System.Data.DataColumn("BANKSTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKSTS);
+                this.columnBANKDATE = new global::System.Data.DataColumn("BANKDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKDATE);
+                this.columnBANKOPERCODE = new global::System.Data.DataColumn("BANKOPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKOPERCODE);
+                this.columnBANKOPER = new global::System.Data.DataColumn("BANKOPER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKOPER);
+                this.columnAUDITSTS = new global::System.Data.DataColumn("AUDITSTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUDITSTS);
+                this.columnAUDITDATE = new global::System.Data.DataColumn("AUDITDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUDITDATE);
+                this.columnREMARK = new global::System.Data.DataColumn("REMARK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREMARK);
+                this.columnSAFECODE = new global::System.Data.DataColumn("SAFECODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFECODE);
+                this.columnDESDATE = new global::System.Data.DataColumn("DESDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESDATE);
+                this.columnDESCODE = new global::System.Data.DataColumn("DESCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESCODE);
+                this.columnDESER = new global::System.Data.DataColumn("DESER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESER);
+                this.columnSAFENAME = new global::System.Data.DataColumn("SAFENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFENAME);
+                this.columnSEQNO = new global::System.Data.DataColumn("SEQNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQNO);
+                this.columnBTYPE = new global::System.Data.DataColumn("BTYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBTYPE);
+                this.columnBANKCODE = new global::System.Data.DataColumn("BANKCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKCODE);
+                this.columnBANKNAME = new global::System.Data.DataColumn("BANKNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKNAME);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnVPFNO}, true));
+                this.columnVPFNO.AllowDBNull = false;
+                this.columnVPFNO.Unique = true;
+                this.columnVALIDTO.AllowDBNull = false;
+                this.columnCUR.AllowDBNull = false;
+                this.columnCURNAME.AllowDBNull = false;
+                this.columnAMT.AllowDBNull = false;
+                this.columnAMTUSD.AllowDBNull = false;
+                this.columnAMTREG.AllowDBNull = false;
+                this.columnACCAMT.AllowDBNull = false;
+                this.columnACCAMTUSD.AllowDBNull = false;
+                this.columnSAFESTS.AllowDBNull = false;
+                this.columnHSAFECODE.AllowDBNull = false;
+                this.columnENCODE.AllowDBNull = false;
+                this.columnHSAFENAME.AllowDBNull = false;
+                this.columnOPERCODE.AllowDBNull = false;
+                this.columnOPERATOR.AllowDBNull = false;
+                this.columnCONTACT.AllowDBNull = false;
+                this.columnTEL.AllowDBNull = false;
+                this.columnOPERDATE.AllowDBNull = false;
+                this.columnENNAME.AllowDBNull = false;
+                this.columnBANKSTS.AllowDBNull = false;
+                this.columnAUDITSTS.AllowDBNull = false;
+                this.columnSAFECODE.AllowDBNull = false;
+                this.columnSAFENAME.AllowDBNull = false;
+                this.columnBTYPE.AllowDBNull = false;
+                this.columnBANKCODE.AllowDBNull = false;
+                this.columnBANKNAME.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi040Row NewFdi040Row() {
+                return ((Fdi040Row)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Fdi040Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Fdi040Row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Fdi040RowChanged != null)) {
+                    this.Fdi040RowChanged(this, new Fdi040RowChangeEvent(((Fdi040Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.Fdi040RowChanging != null)) {
+                    this.Fdi040RowChanging(this, new Fdi040RowChangeEvent(((Fdi040Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Fdi040RowDeleted != null)) {
+                    this.Fdi040RowDeleted(this, new Fdi040RowChangeEvent(((Fdi040Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Fdi040RowDeleting != null)) {
+                    this.Fdi040RowDeleting(this, new Fdi040RowChangeEvent(((Fdi040Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveFdi040Row(Fdi040Row row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DSAuth ds = new DSAuth();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Fdi040DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
         }
     }
 }
