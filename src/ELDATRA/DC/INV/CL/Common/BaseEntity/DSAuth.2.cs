@@ -908,6 +908,363 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             /// change by throwing.
             /// </summary>
             public event Fdi042RowChangeEventHandler Fdi042RowChanging;
+            
+            public event Fdi042RowChangeEventHandler Fdi042RowChanged;
+            
+            public event Fdi042RowChangeEventHandler Fdi042RowDeleting;
+            
+            public event Fdi042RowChangeEventHandler Fdi042RowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi042Row(Fdi042Row row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi042Row AddFdi042Row(string VPFNO, System.DateTime VALIDTO, string BANKCODE, string BANKNAME, string ACCOUNTS, string CUR, string CURNAME, double AMT, double AMTREG, double AMTUSD, double ACCAMTREG, double ACCAMTUSD, string APPTYPE, int SEQNO, string SAFECODE, string SAFENAME, string SAFESTS, string HSAFECODE, string HSAFENAME, string OPERCODE, string OPERATOR, string CONTACT, string TEL, string APPCODE, System.DateTime OPERDATE, string REVCODE, string REVIEW, System.DateTime REVDATE, string APPERCODE, string APPER, System.DateTime APPDATE, string BANKPRTSTS, string BANKSTS, string BANKOPERCODE, string APPNAME, string BANKOPER, System.DateTime BANKDATE, string AUDITSTS, System.DateTime AUDITDATE, string REMARK, System.DateTime DESDATE, string DESCODE, string DESER, string ODIFERNO, string ODIPROJNO, string AUTHNO, System.DateTime CHECKDATE, string BTYPE) {
+                Fdi042Row rowFdi042Row = ((Fdi042Row)(this.NewRow()));
+                rowFdi042Row.ItemArray = new object[] {
+                        VPFNO,
+                        VALIDTO,
+                        BANKCODE,
+                        BANKNAME,
+                        ACCOUNTS,
+                        CUR,
+                        CURNAME,
+                        AMT,
+                        AMTREG,
+                        AMTUSD,
+                        ACCAMTREG,
+                        ACCAMTUSD,
+                        APPTYPE,
+                        SEQNO,
+                        SAFECODE,
+                        SAFENAME,
+                        SAFESTS,
+                        HSAFECODE,
+                        HSAFENAME,
+                        OPERCODE,
+                        OPERATOR,
+                        CONTACT,
+                        TEL,
+                        APPCODE,
+                        OPERDATE,
+                        REVCODE,
+                        REVIEW,
+                        REVDATE,
+                        APPERCODE,
+                        APPER,
+                        APPDATE,
+                        BANKPRTSTS,
+                        BANKSTS,
+                        BANKOPERCODE,
+                        APPNAME,
+                        BANKOPER,
+                        BANKDATE,
+                        AUDITSTS,
+                        AUDITDATE,
+                        REMARK,
+                        DESDATE,
+                        DESCODE,
+                        DESER,
+                        ODIFERNO,
+                        ODIPROJNO,
+                        AUTHNO,
+                        CHECKDATE,
+                        BTYPE};
+                this.Rows.Add(rowFdi042Row);
+                return rowFdi042Row;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi042Row FindByVPFNO(string VPFNO) {
+                return ((Fdi042Row)(this.Rows.Find(new object[] {
+                            VPFNO})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi042DataTable cln = ((Fdi042DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi042DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnVPFNO = base.Columns["VPFNO"];
+                this.columnVALIDTO = base.Columns["VALIDTO"];
+                this.columnBANKCODE = base.Columns["BANKCODE"];
+                this.columnBANKNAME = base.Columns["BANKNAME"];
+                this.columnACCOUNTS = base.Columns["ACCOUNTS"];
+                this.columnCUR = base.Columns["CUR"];
+                this.columnCURNAME = base.Columns["CURNAME"];
+                this.columnAMT = base.Columns["AMT"];
+                this.columnAMTREG = base.Columns["AMTREG"];
+                this.columnAMTUSD = base.Columns["AMTUSD"];
+                this.columnACCAMTREG = base.Columns["ACCAMTREG"];
+                this.columnACCAMTUSD = base.Columns["ACCAMTUSD"];
+                this.columnAPPTYPE = base.Columns["APPTYPE"];
+                this.columnSEQNO = base.Columns["SEQNO"];
+                this.columnSAFECODE = base.Columns["SAFECODE"];
+                this.columnSAFENAME = base.Columns["SAFENAME"];
+                this.columnSAFESTS = base.Columns["SAFESTS"];
+                this.columnHSAFECODE = base.Columns["HSAFECODE"];
+                this.columnHSAFENAME = base.Columns["HSAFENAME"];
+                this.columnOPERCODE = base.Columns["OPERCODE"];
+                this.columnOPERATOR = base.Columns["OPERATOR"];
+                this.columnCONTACT = base.Columns["CONTACT"];
+                this.columnTEL = base.Columns["TEL"];
+                this.columnAPPCODE = base.Columns["APPCODE"];
+                this.columnOPERDATE = base.Columns["OPERDATE"];
+                this.columnREVCODE = base.Columns["REVCODE"];
+                this.columnREVIEW = base.Columns["REVIEW"];
+                this.columnREVDATE = base.Columns["REVDATE"];
+                this.columnAPPERCODE = base.Columns["APPERCODE"];
+                this.columnAPPER = base.Columns["APPER"];
+                this.columnAPPDATE = base.Columns["APPDATE"];
+                this.columnBANKPRTSTS = base.Columns["BANKPRTSTS"];
+                this.columnBANKSTS = base.Columns["BANKSTS"];
+                this.columnBANKOPERCODE = base.Columns["BANKOPERCODE"];
+                this.columnAPPNAME = base.Columns["APPNAME"];
+                this.columnBANKOPER = base.Columns["BANKOPER"];
+                this.columnBANKDATE = base.Columns["BANKDATE"];
+                this.columnAUDITSTS = base.Columns["AUDITSTS"];
+                this.columnAUDITDATE = base.Columns["AUDITDATE"];
+                this.columnREMARK = base.Columns["REMARK"];
+                this.columnDESDATE = base.Columns["DESDATE"];
+                this.columnDESCODE = base.Columns["DESCODE"];
+                this.columnDESER = base.Columns["DESER"];
+                this.columnODIFERNO = base.Columns["ODIFERNO"];
+                this.columnODIPROJNO = base.Columns["ODIPROJNO"];
+                this.columnAUTHNO = base.Columns["AUTHNO"];
+                this.columnCHECKDATE = base.Columns["CHECKDATE"];
+                this.columnBTYPE = base.Columns["BTYPE"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnVPFNO = new global::System.Data.DataColumn("VPFNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVPFNO);
+                this.columnVALIDTO = new global::System.Data.DataColumn("VALIDTO", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVALIDTO);
+                this.columnBANKCODE = new global::System.Data.DataColumn("BANKCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKCODE);
+                this.columnBANKNAME = new global::System.Data.DataColumn("BANKNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKNAME);
+                this.columnACCOUNTS = new global::System.Data.DataColumn("ACCOUNTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACCOUNTS);
+                this.columnCUR = new global::System.Data.DataColumn("CUR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCUR);
+                this.columnCURNAME = new global::System.Data.DataColumn("CURNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCURNAME);
+                this.columnAMT = new global::System.Data.DataColumn("AMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMT);
+                this.columnAMTREG = new global::System.Data.DataColumn("AMTREG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTREG);
+                this.columnAMTUSD = new global::System.Data.DataColumn("AMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTUSD);
+                this.columnACCAMTREG = new global::System.Data.DataColumn("ACCAMTREG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACCAMTREG);
+                this.columnACCAMTUSD = new global::System.Data.DataColumn("ACCAMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACCAMTUSD);
+                this.columnAPPTYPE = new global::System.Data.DataColumn("APPTYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPTYPE);
+                this.columnSEQNO = new global::System.Data.DataColumn("SEQNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQNO);
+                this.columnSAFECODE = new global::System.Data.DataColumn("SAFECODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFECODE);
+                this.columnSAFENAME = new global::System.Data.DataColumn("SAFENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFENAME);
+                this.columnSAFESTS = new global::System.Data.DataColumn("SAFESTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFESTS);
+                this.columnHSAFECODE = new global::System.Data.DataColumn("HSAFECODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHSAFECODE);
+                this.columnHSAFENAME = new global::System.Data.DataColumn("HSAFENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHSAFENAME);
+                this.columnOPERCODE = new global::System.Data.DataColumn("OPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERCODE);
+                this.columnOPERATOR = new global::System.Data.DataColumn("OPERATOR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERATOR);
+                this.columnCONTACT = new global::System.Data.DataColumn("CONTACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTACT);
+                this.columnTEL = new global::System.Data.DataColumn("TEL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTEL);
+                this.columnAPPCODE = new global::System.Data.DataColumn("APPCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPCODE);
+                this.columnOPERDATE = new global::System.Data.DataColumn("OPERDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERDATE);
+                this.columnREVCODE = new global::System.Data.DataColumn("REVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVCODE);
+                this.columnREVIEW = new global::System.Data.DataColumn("REVIEW", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVIEW);
+                this.columnREVDATE = new global::System.Data.DataColumn("REVDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVDATE);
+                this.columnAPPERCODE = new global::System.Data.DataColumn("APPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPERCODE);
+                this.columnAPPER = new global::System.Data.DataColumn("APPER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPER);
+                this.columnAPPDATE = new global::System.Data.DataColumn("APPDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPDATE);
+                this.columnBANKPRTSTS = new global::System.Data.DataColumn("BANKPRTSTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKPRTSTS);
+                this.columnBANKSTS = new global::System.Data.DataColumn("BANKSTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKSTS);
+                this.columnBANKOPERCODE = new global::System.Data.DataColumn("BANKOPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKOPERCODE);
+                this.columnAPPNAME = new global::System.Data.DataColumn("APPNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPNAME);
+                this.columnBANKOPER = new global::System.Data.DataColumn("BANKOPER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKOPER);
+                this.columnBANKDATE = new global::System.Data.DataColumn("BANKDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBANKDATE);
+                this.columnAUDITSTS = new global::System.Data.DataColumn("AUDITSTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUDITSTS);
+                this.columnAUDITDATE = new global::System.Data.DataColumn("AUDITDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUDITDATE);
+                this.columnREMARK = new global::System.Data.DataColumn("REMARK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREMARK);
+                this.columnDESDATE = new global::System.Data.DataColumn("DESDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESDATE);
+                this.columnDESCODE = new global::System.Data.DataColumn("DESCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESCODE);
+                this.columnDESER = new global::System.Data.DataColumn("DESER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESER);
+                this.columnODIFERNO = new global::System.Data.DataColumn("ODIFERNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnODIFERNO);
+                this.columnODIPROJNO = new global::System.Data.DataColumn("ODIPROJNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnODIPROJNO);
+                this.columnAUTHNO = new global::System.Data.DataColumn("AUTHNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUTHNO);
+                this.columnCHECKDATE = new global::System.Data.DataColumn("CHECKDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCHECKDATE);
+                this.columnBTYPE = new global::System.Data.DataColumn("BTYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBTYPE);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnVPFNO}, true));
+                this.columnVPFNO.AllowDBNull = false;
+                this.columnVPFNO.Unique = true;
+                this.columnVALIDTO.AllowDBNull = false;
+                this.columnBANKCODE.AllowDBNull = false;
+                this.columnBANKNAME.AllowDBNull = false;
+                this.columnACCOUNTS.AllowDBNull = false;
+                this.columnCUR.AllowDBNull = false;
+                this.columnCURNAME.AllowDBNull = false;
+                this.columnAMT.AllowDBNull = false;
+                this.columnAMTREG.AllowDBNull = false;
+                this.columnAMTUSD.AllowDBNull = false;
+                this.columnACCAMTREG.AllowDBNull = false;
+                this.columnACCAMTUSD.AllowDBNull = false;
+                this.columnAPPTYPE.AllowDBNull = false;
+                this.columnSEQNO.AllowDBNull = false;
+                this.columnSAFESTS.AllowDBNull = false;
+                this.columnHSAFECODE.AllowDBNull = false;
+                this.columnHSAFENAME.AllowDBNull = false;
+                this.columnOPERCODE.AllowDBNull = false;
+                this.columnOPERATOR.AllowDBNull = false;
+                this.columnCONTACT.AllowDBNull = false;
+                this.columnTEL.AllowDBNull = false;
+                this.columnAPPCODE.AllowDBNull = false;
+                this.columnOPERDATE.AllowDBNull = false;
+                this.columnBANKSTS.AllowDBNull = false;
+                this.columnAPPNAME.AllowDBNull = false;
+                this.columnAUDITSTS.AllowDBNull = false;
+                this.columnODIFERNO.AllowDBNull = false;
+                this.columnODIPROJNO.AllowDBNull = false;
+                this.columnAUTHNO.AllowDBNull = false;
+                this.columnCHECKDATE.AllowDBNull = false;
+                this.columnBTYPE.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi042Row NewFdi042Row() {
+                return ((Fdi042Row)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Fdi042Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Fdi042Row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Fdi042RowChanged != null)) {
+                    this.Fdi042RowChanged(this, new Fdi042RowChangeEvent(((Fdi042Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.Fdi042RowChanging != null)) {
+                    this.Fdi042RowChanging(this, new Fdi042RowChangeEvent(((Fdi042Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Fdi042RowDeleted != null)) {
+                    this.Fdi042RowDeleted(this, new Fdi042RowChangeEvent(((Fdi042Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Fdi042RowDeleting != null)) {
+                    this.Fdi042RowDeleting(this, new Fdi042RowChangeEvent(((Fdi042Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveFdi042Row(Fdi042Row row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DSAuth ds = new DSAuth();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Fdi042DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
         }
     }
 }
