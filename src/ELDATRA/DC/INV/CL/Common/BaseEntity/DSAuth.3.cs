@@ -16,6 +16,274 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
         ///</summary>
         public partial class Fdi043aDataTable : DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnVPFNO;
+            
+            private global::System.Data.DataColumn columnENCODE;
+            
+            private global::System.Data.DataColumn columnAMTREG;
+            
+            private global::System.Data.DataColumn columnAMTUSD;
+            
+            private global::System.Data.DataColumn columnFERNO;
+            
+            private global::System.Data.DataColumn columnSEQNO;
+            
+            private global::System.Data.DataColumn columnCINVCODE;
+            
+            private global::System.Data.DataColumn columnCINVNAME;
+            
+            private global::System.Data.DataColumn columnSAFECODE;
+            
+            private global::System.Data.DataColumn columnSAFENAME;
+            
+            private global::System.Data.DataColumn columnACCOUNTS;
+            
+            private global::System.Data.DataColumn columnCUR;
+            
+            private global::System.Data.DataColumn columnCURNAME;
+            
+            private global::System.Data.DataColumn columnAMT;
+            
+            private Fdi043aRowChangeEventHandler os;
+            
+            private Fdi043aRowChangeEventHandler ot;
+            
+            private Fdi043aRowChangeEventHandler ou;
+            
+            private Fdi043aRowChangeEventHandler ov;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi043aDataTable() {
+                this.TableName = "Fdi043a";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi043aDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi043aDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VPFNOColumn {
+                get {
+                    return this.columnVPFNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENCODEColumn {
+                get {
+                    return this.columnENCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTREGColumn {
+                get {
+                    return this.columnAMTREG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTUSDColumn {
+                get {
+                    return this.columnAMTUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERNOColumn {
+                get {
+                    return this.columnFERNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEQNOColumn {
+                get {
+                    return this.columnSEQNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CINVCODEColumn {
+                get {
+                    return this.columnCINVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CINVNAMEColumn {
+                get {
+                    return this.columnCINVNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFECODEColumn {
+                get {
+                    return this.columnSAFECODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAMEColumn {
+                get {
+                    return this.columnSAFENAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCOUNTSColumn {
+                get {
+                    return this.columnACCOUNTS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURColumn {
+                get {
+                    return this.columnCUR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURNAMEColumn {
+                get {
+                    return this.columnCURNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTColumn {
+                get {
+                    return this.columnAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi043aRow this[int index] {
+                get {
+                    return ((Fdi043aRow)(this.Rows[index]));
+                }
+            }
+            
+            public event Fdi043aRowChangeEventHandler Fdi043aRowChanging {
+                add {
+                    this.os += value;
+                }
+                remove {
+                    this.os -= value;
+                }
+            }
+            
+            public event Fdi043aRowChangeEventHandler Fdi043aRowChanged {
+                add {
+                    this.ot += value;
+                }
+                remove {
+                    this.ot -= value;
+                }
+            }
+            
+            public event Fdi043aRowChangeEventHandler Fdi043aRowDeleting {
+                add {
+                    this.ou += value;
+                }
+                remove {
+                    this.ou -= value;
+                }
+            }
+            
+            public event Fdi043aRowChangeEventHandler Fdi043aRowDeleted {
+                add {
+                    this.ov += value;
+                }
+                remove {
+                    this.ov -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi043aRow(Fdi043aRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi043aRow AddFdi043aRow(string VPFNO, string ENCODE, double AMTREG, double AMTUSD, int FERNO, int SEQNO, string CINVCODE, string CINVNAME, string SAFECODE, string SAFENAME, string ACCOUNTS, string CUR, string CURNAME, double AMT) {
+                Fdi043aRow rowFdi043aRow = ((Fdi043aRow)(this.NewRow()));
+                rowFdi043aRow.ItemArray = new object[] {
+                        VPFNO,
+                        ENCODE,
+                        AMTREG,
+                        AMTUSD,
+                        FERNO,
+                        SEQNO,
+                        CINVCODE,
+                        CINVNAME,
+                        SAFECODE,
+                        SAFENAME,
+                        ACCOUNTS,
+                        CUR,
+                        CURNAME,
+                        AMT};
+                this.Rows.Add(rowFdi043aRow);
+                return rowFdi043aRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi043aRow FindByVPFNOENCODEFERNOCINVCODE(string VPFNO, string ENCODE, int FERNO, string CINVCODE) {
+                return ((Fdi043aRow)(this.Rows.Find(new object[] {
+                            VPFNO,
+                            ENCODE,
+                            FERNO,
+                            CINVCODE})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi043aDataTable cln = ((Fdi043aDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi043aDataTable();
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 // Rebinds the typed column fields by name after the column collection was built
