@@ -12,6 +12,131 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity{
         public partial class Fdi044DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
             
+            private global::System.Data.DataColumn columnVPFNO;
+            
+            private global::System.Data.DataColumn columnVALIDTO;
+            
+            private global::System.Data.DataColumn columnCURNAME;
+            
+            private global::System.Data.DataColumn columnAMT;
+            
+            private global::System.Data.DataColumn columnAMTREG;
+            
+            private global::System.Data.DataColumn columnAMTUSD;
+            
+            private global::System.Data.DataColumn columnUSAGE;
+            
+            private global::System.Data.DataColumn columnACCAMTREG;
+            
+            private global::System.Data.DataColumn columnACCAMTUSD;
+            
+            private global::System.Data.DataColumn columnSAFECODE;
+            
+            private global::System.Data.DataColumn columnSAFENAME;
+            
+            private global::System.Data.DataColumn columnSAFESTS;
+            
+            private global::System.Data.DataColumn columnSAFEAPPNO;
+            
+            private global::System.Data.DataColumn columnHSAFECODE;
+            
+            private global::System.Data.DataColumn columnHSAFENAME;
+            
+            private global::System.Data.DataColumn columnOPERCODE;
+            
+            private global::System.Data.DataColumn columnOPERATOR;
+            
+            private global::System.Data.DataColumn columnCONTACT;
+            
+            private global::System.Data.DataColumn columnTEL;
+            
+            private global::System.Data.DataColumn columnOPERDATE;
+            
+            private global::System.Data.DataColumn columnREVCODE;
+            
+            private global::System.Data.DataColumn columnREVIEW;
+            
+            private global::System.Data.DataColumn columnREVDATE;
+            
+            private global::System.Data.DataColumn columnENCODE;
+            
+            private global::System.Data.DataColumn columnAPPERCODE;
+            
+            private global::System.Data.DataColumn columnAPPER;
+            
+            private global::System.Data.DataColumn columnAPPDATE;
+            
+            private global::System.Data.DataColumn columnBANKPRTSTS;
+            
+            private global::System.Data.DataColumn columnBANKSTS;
+            
+            private global::System.Data.DataColumn columnBANKOPERCODE;
+            
+            private global::System.Data.DataColumn columnBANKOPER;
+            
+            private global::System.Data.DataColumn columnBANKDATE;
+            
+            private global::System.Data.DataColumn columnAUDITSTS;
+            
+            private global::System.Data.DataColumn columnAUDITDATE;
+            
+            private global::System.Data.DataColumn columnENNAME;
+            
+            private global::System.Data.DataColumn columnREMARK;
+            
+            private global::System.Data.DataColumn columnDESDATE;
+            
+            private global::System.Data.DataColumn columnDESCODE;
+            
+            private global::System.Data.DataColumn columnDESER;
+            
+            private global::System.Data.DataColumn columnBTYPE;
+            
+            private global::System.Data.DataColumn columnBANKCODE;
+            
+            private global::System.Data.DataColumn columnBANKNAME;
+            
+            private global::System.Data.DataColumn columnACCOUNTS;
+            
+            private global::System.Data.DataColumn columnCUR;
+            
+            private Fdi044RowChangeEventHandler mu;
+            
+            private Fdi044RowChangeEventHandler mv;
+            
+            private Fdi044RowChangeEventHandler mw;
+            
+            private Fdi044RowChangeEventHandler mx;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi044DataTable()
+            {
+                this.TableName = "Fdi044";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi044DataTable(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected Fdi044DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context)
