@@ -12,6 +12,402 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
         
         public partial class Fdi046aDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columnVPFNO;
+            
+            private global::System.Data.DataColumn columnENCODE;
+            
+            private global::System.Data.DataColumn columnCUR;
+            
+            private global::System.Data.DataColumn columnCURNAME;
+            
+            private global::System.Data.DataColumn columnAMT;
+            
+            private global::System.Data.DataColumn columnAMTREG;
+            
+            private global::System.Data.DataColumn columnAMTUSD;
+            
+            private global::System.Data.DataColumn columnFERNO;
+            
+            private global::System.Data.DataColumn columnSEQNO;
+            
+            private global::System.Data.DataColumn columnFINVCODE;
+            
+            private global::System.Data.DataColumn columnFINVNAME;
+            
+            private global::System.Data.DataColumn columnCTRCODE;
+            
+            private global::System.Data.DataColumn columnCINVCODE;
+            
+            private global::System.Data.DataColumn columnCINVNAME;
+            
+            private global::System.Data.DataColumn columnSAFECODE;
+            
+            private global::System.Data.DataColumn columnSAFENAME;
+            
+            private global::System.Data.DataColumn columnCTRNAME;
+            
+            private Fdi046aRowChangeEventHandler no;
+            
+            private Fdi046aRowChangeEventHandler np;
+            
+            private Fdi046aRowChangeEventHandler nq;
+            
+            private Fdi046aRowChangeEventHandler nr;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi046aDataTable() {
+                this.TableName = "Fdi046a";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi046aDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi046aDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VPFNOColumn {
+                get {
+                    return this.columnVPFNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENCODEColumn {
+                get {
+                    return this.columnENCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURColumn {
+                get {
+                    return this.columnCUR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURNAMEColumn {
+                get {
+                    return this.columnCURNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTColumn {
+                get {
+                    return this.columnAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTREGColumn {
+                get {
+                    return this.columnAMTREG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTUSDColumn {
+                get {
+                    return this.columnAMTUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERNOColumn {
+                get {
+                    return this.columnFERNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEQNOColumn {
+                get {
+                    return this.columnSEQNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FINVCODEColumn {
+                get {
+                    return this.columnFINVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FINVNAMEColumn {
+                get {
+                    return this.columnFINVNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CTRCODEColumn {
+                get {
+                    return this.columnCTRCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CINVCODEColumn {
+                get {
+                    return this.columnCINVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CINVNAMEColumn {
+                get {
+                    return this.columnCINVNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFECODEColumn {
+                get {
+                    return this.columnSAFECODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAMEColumn {
+                get {
+                    return this.columnSAFENAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CTRNAMEColumn {
+                get {
+                    return this.columnCTRNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi046aRow this[int index] {
+                get {
+                    return ((Fdi046aRow)(this.Rows[index]));
+                }
+            }
+            
+            public event Fdi046aRowChangeEventHandler Fdi046aRowChanging {
+                add {
+                    this.no += value;
+                }
+                remove {
+                    this.no -= value;
+                }
+            }
+            
+            public event Fdi046aRowChangeEventHandler Fdi046aRowChanged {
+                add {
+                    this.np += value;
+                }
+                remove {
+                    this.np -= value;
+                }
+            }
+            
+            public event Fdi046aRowChangeEventHandler Fdi046aRowDeleting {
+                add {
+                    this.nq += value;
+                }
+                remove {
+                    this.nq -= value;
+                }
+            }
+            
+            public event Fdi046aRowChangeEventHandler Fdi046aRowDeleted {
+                add {
+                    this.nr += value;
+                }
+                remove {
+                    this.nr -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi046aRow(Fdi046aRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi046aRow AddFdi046aRow(string VPFNO, string ENCODE, string CUR, string CURNAME, double AMT, double AMTREG, double AMTUSD, int FERNO, int SEQNO, string FINVCODE, string FINVNAME, string CTRCODE, string CINVCODE, string CINVNAME, string SAFECODE, string SAFENAME, string CTRNAME) {
+                Fdi046aRow rowFdi046aRow = ((Fdi046aRow)(this.NewRow()));
+                rowFdi046aRow.ItemArray = new object[] {
+                        VPFNO,
+                        ENCODE,
+                        CUR,
+                        CURNAME,
+                        AMT,
+                        AMTREG,
+                        AMTUSD,
+                        FERNO,
+                        SEQNO,
+                        FINVCODE,
+                        FINVNAME,
+                        CTRCODE,
+                        CINVCODE,
+                        CINVNAME,
+                        SAFECODE,
+                        SAFENAME,
+                        CTRNAME};
+                this.Rows.Add(rowFdi046aRow);
+                return rowFdi046aRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi046aRow FindByVPFNOENCODEFERNOFINVCODECINVCODE(string VPFNO, string ENCODE, int FERNO, string FINVCODE, string CINVCODE) {
+                return ((Fdi046aRow)(this.Rows.Find(new object[] {
+                            VPFNO,
+                            ENCODE,
+                            FERNO,
+                            FINVCODE,
+                            CINVCODE})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi046aDataTable cln = ((Fdi046aDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi046aDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnVPFNO = base.Columns["VPFNO"];
+                this.columnENCODE = base.Columns["ENCODE"];
+                this.columnCUR = base.Columns["CUR"];
+                this.columnCURNAME = base.Columns["CURNAME"];
+                this.columnAMT = base.Columns["AMT"];
+                this.columnAMTREG = base.Columns["AMTREG"];
+                this.columnAMTUSD = base.Columns["AMTUSD"];
+                this.columnFERNO = base.Columns["FERNO"];
+                this.columnSEQNO = base.Columns["SEQNO"];
+                this.columnFINVCODE = base.Columns["FINVCODE"];
+                this.columnFINVNAME = base.Columns["FINVNAME"];
+                this.columnCTRCODE = base.Columns["CTRCODE"];
+                this.columnCINVCODE = base.Columns["CINVCODE"];
+                this.columnCINVNAME = base.Columns["CINVNAME"];
+                this.columnSAFECODE = base.Columns["SAFECODE"];
+                this.columnSAFENAME = base.Columns["SAFENAME"];
+                this.columnCTRNAME = base.Columns["CTRNAME"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnVPFNO = new global::System.Data.DataColumn("VPFNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVPFNO);
+                this.columnENCODE = new global::System.Data.DataColumn("ENCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENCODE);
+                this.columnCUR = new global::System.Data.DataColumn("CUR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCUR);
+                this.columnCURNAME = new global::System.Data.DataColumn("CURNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCURNAME);
+                this.columnAMT = new global::System.Data.DataColumn("AMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMT);
+                this.columnAMTREG = new global::System.Data.DataColumn("AMTREG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTREG);
+                this.columnAMTUSD = new global::System.Data.DataColumn("AMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTUSD);
+                this.columnFERNO = new global::System.Data.DataColumn("FERNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFERNO);
+                this.columnSEQNO = new global::System.Data.DataColumn("SEQNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQNO);
+                this.columnFINVCODE = new global::System.Data.DataColumn("FINVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVCODE);
+                this.columnFINVNAME = new global::System.Data.DataColumn("FINVNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVNAME);
+                this.columnCTRCODE = new global::System.Data.DataColumn("CTRCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCTRCODE);
+                this.columnCINVCODE = new global::System.Data.DataColumn("CINVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCINVCODE);
+                this.columnCINVNAME = new global::System.Data.DataColumn("CINVNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCINVNAME);
+                this.columnSAFECODE = new global::System.Data.DataColumn("SAFECODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFECODE);
+                this.columnSAFENAME = new global::System.Data.DataColumn("SAFENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFENAME);
+                this.columnCTRNAME = new global::System.Data.DataColumn("CTRNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCTRNAME);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnVPFNO,
+                                this.columnENCODE,
+                                this.columnFERNO,
+                                this.columnFINVCODE,
+                                this.columnCINVCODE}, true));
+                this.columnVPFNO.AllowDBNull = false;
+                this.columnENCODE.AllowDBNull = false;
+                this.columnCUR.AllowDBNull = false;
+                this.columnCURNAME.AllowDBNull = false;
+                this.columnAMT.AllowDBNull = false;
+                this.columnAMTREG.AllowDBNull = false;
+                this.columnAMTUSD.AllowDBNull = false;
+                this.columnFERNO.AllowDBNull = false;
+                this.columnSEQNO.AllowDBNull = false;
+                this.columnFINVCODE.AllowDBNull = false;
+                this.columnFINVNAME.AllowDBNull = false;
+                this.columnCTRCODE.AllowDBNull = false;
+                this.columnCINVCODE.AllowDBNull = false;
+                this.columnCINVNAME.AllowDBNull = false;
+                this.columnSAFECODE.AllowDBNull = false;
+                this.columnSAFENAME.AllowDBNull = false;
+                this.columnCTRNAME.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi046aRow NewFdi046aRow() {
+                return ((Fdi046aRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Fdi046aRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Fdi046aRow);
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
