@@ -1036,6 +1036,205 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
                 this.columnCAPSOURCE = base.Columns["CAPSOURCE"];
                 this.columnCUR = base.Columns["CUR"];
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnVPFNO = new global::System.Data.DataColumn("VPFNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVPFNO);
+                this.columnVALIDTO = new global::System.Data.DataColumn("VALIDTO", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVALIDTO);
+                this.columnCURNAME = new global::System.Data.DataColumn("CURNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCURNAME);
+                this.columnAMT = new global::System.Data.DataColumn("AMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMT);
+                this.columnAMTREG = new global::System.Data.DataColumn("AMTREG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTREG);
+                this.columnAMTUSD = new global::System.Data.DataColumn("AMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMTUSD);
+                this.columnENCODE1 = new global::System.Data.DataColumn("ENCODE1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENCODE1);
+                this.columnENNAME1 = new global::System.Data.DataColumn("ENNAME1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENNAME1);
+                this.columnSAFECODE1 = new global::System.Data.DataColumn("SAFECODE1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFECODE1);
+                this.columnSAFENAME1 = new global::System.Data.DataColumn("SAFENAME1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFENAME1);
+                this.columnFEREGNO = new global::System.Data.DataColumn("FEREGNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFEREGNO);
+                this.columnFERVALIDTO = new global::System.Data.DataColumn("FERVALIDTO", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFERVALIDTO);
+                this.columnBTYPE = new global::System.Data.DataColumn("BTYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBTYPE);
+                this.columnACCAMTREG = new global::System.Data.DataColumn("ACCAMTREG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACCAMTREG);
+                this.columnACCAMTUSD = new global::System.Data.DataColumn("ACCAMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACCAMTUSD);
+                this.columnSAFESTS = new global::System.Data.DataColumn("SAFESTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFESTS);
+                this.columnHSAFECODE = new global::System.Data.DataColumn("HSAFECODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHSAFECODE);
+                this.columnHSAFENAME = new global::System.Data.DataColumn("HSAFENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHSAFENAME);
+                this.columnOPERCODE = new global::System.Data.DataColumn("OPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERCODE);
+                this.columnOPERATOR = new global::System.Data.DataColumn("OPERATOR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERATOR);
+                this.columnCONTACT = new global::System.Data.DataColumn("CONTACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTACT);
+                this.columnTEL = new global::System.Data.DataColumn("TEL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTEL);
+                this.columnOPERDATE = new global::System.Data.DataColumn("OPERDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERDATE);
+                this.columnENCODE = new global::System.Data.DataColumn("ENCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENCODE);
+                this.columnREVCODE = new global::System.Data.DataColumn("REVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVCODE);
+                this.columnREVIEW = new global::System.Data.DataColumn("REVIEW", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVIEW);
+                this.columnREVDATE = new global::System.Data.DataColumn("REVDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVDATE);
+                this.columnAPPERCODE = new global::System.Data.DataColumn("APPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPERCODE);
+                this.columnAPPER = new global::System.Data.DataColumn("APPER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPER);
+                this.columnAPPDATE = new global::System.Data.DataColumn("APPDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPDATE);
+                this.columnAUDITSTS = new global::System.Data.DataColumn("AUDITSTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUDITSTS);
+                this.columnAUDITDATE = new global::System.Data.DataColumn("AUDITDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUDITDATE);
+                this.columnREMARK = new global::System.Data.DataColumn("REMARK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREMARK);
+                this.columnDESDATE = new global::System.Data.DataColumn("DESDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESDATE);
+                this.columnENNAME = new global::System.Data.DataColumn("ENNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENNAME);
+                this.columnDESCODE = new global::System.Data.DataColumn("DESCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESCODE);
+                this.columnDESER = new global::System.Data.DataColumn("DESER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESER);
+                this.columnSAFECODE = new global::System.Data.DataColumn("SAFECODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFECODE);
+                this.columnSAFENAME = new global::System.Data.DataColumn("SAFENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAFENAME);
+                this.columnFERNO = new global::System.Data.DataColumn("FERNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFERNO);
+                this.columnCAPSOURCE = new global::System.Data.DataColumn("CAPSOURCE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCAPSOURCE);
+                this.columnCUR = new global::System.Data.DataColumn("CUR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCUR);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnVPFNO}, true));
+                this.columnVPFNO.AllowDBNull = false;
+                this.columnVPFNO.Unique = true;
+                this.columnVALIDTO.AllowDBNull = false;
+                this.columnCURNAME.AllowDBNull = false;
+                this.columnAMT.AllowDBNull = false;
+                this.columnAMTREG.AllowDBNull = false;
+                this.columnAMTUSD.AllowDBNull = false;
+                this.columnENCODE1.AllowDBNull = false;
+                this.columnENNAME1.AllowDBNull = false;
+                this.columnSAFECODE1.AllowDBNull = false;
+                this.columnSAFENAME1.AllowDBNull = false;
+                this.columnBTYPE.AllowDBNull = false;
+                this.columnACCAMTREG.AllowDBNull = false;
+                this.columnACCAMTUSD.AllowDBNull = false;
+                this.columnSAFESTS.AllowDBNull = false;
+                this.columnHSAFECODE.AllowDBNull = false;
+                this.columnHSAFENAME.AllowDBNull = false;
+                this.columnOPERCODE.AllowDBNull = false;
+                this.columnOPERATOR.AllowDBNull = false;
+                this.columnCONTACT.AllowDBNull = false;
+                this.columnTEL.AllowDBNull = false;
+                this.columnOPERDATE.AllowDBNull = false;
+                this.columnENCODE.AllowDBNull = false;
+                this.columnAUDITSTS.AllowDBNull = false;
+                this.columnENNAME.AllowDBNull = false;
+                this.columnSAFECODE.AllowDBNull = false;
+                this.columnSAFENAME.AllowDBNull = false;
+                this.columnCUR.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi047Row NewFdi047Row() {
+                return ((Fdi047Row)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Fdi047Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Fdi047Row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Fdi047RowChanged != null)) {
+                    this.Fdi047RowChanged(this, new Fdi047RowChangeEvent(((Fdi047Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.Fdi047RowChanging != null)) {
+                    this.Fdi047RowChanging(this, new Fdi047RowChangeEvent(((Fdi047Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Fdi047RowDeleted != null)) {
+                    this.Fdi047RowDeleted(this, new Fdi047RowChangeEvent(((Fdi047Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Fdi047RowDeleting != null)) {
+                    this.Fdi047RowDeleting(this, new Fdi047RowChangeEvent(((Fdi047Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveFdi047Row(Fdi047Row row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DSAuth ds = new DSAuth();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Fdi047DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
         }
     }
 }

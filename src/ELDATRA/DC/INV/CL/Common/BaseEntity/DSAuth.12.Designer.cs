@@ -8,6 +8,584 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class Fdi049DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnVPFNO;
+
+            private global::System.Data.DataColumn columnVALIDTO;
+
+            private global::System.Data.DataColumn columnCUR;
+
+            private global::System.Data.DataColumn columnCURNAME;
+
+            private global::System.Data.DataColumn columnAMT;
+
+            private global::System.Data.DataColumn columnAMTREG;
+
+            private global::System.Data.DataColumn columnAMTUSD;
+
+            private global::System.Data.DataColumn columnENCODE1;
+
+            private global::System.Data.DataColumn columnENNAME1;
+
+            private global::System.Data.DataColumn columnSAFECODE1;
+
+            private global::System.Data.DataColumn columnSAFENAME1;
+
+            private global::System.Data.DataColumn columnFEREGNO;
+
+            private global::System.Data.DataColumn columnBTYPE;
+
+            private global::System.Data.DataColumn columnFERVALIDTO;
+
+            private global::System.Data.DataColumn columnSEQNO;
+
+            private global::System.Data.DataColumn columnACCAMTREG;
+
+            private global::System.Data.DataColumn columnACCAMTUSD;
+
+            private global::System.Data.DataColumn columnSAFESTS;
+
+            private global::System.Data.DataColumn columnHSAFECODE;
+
+            private global::System.Data.DataColumn columnHSAFENAME;
+
+            private global::System.Data.DataColumn columnOPERCODE;
+
+            private global::System.Data.DataColumn columnOPERATOR;
+
+            private global::System.Data.DataColumn columnCONTACT;
+
+            private global::System.Data.DataColumn columnENCODE;
+
+            private global::System.Data.DataColumn columnTEL;
+
+            private global::System.Data.DataColumn columnOPERDATE;
+
+            private global::System.Data.DataColumn columnREVCODE;
+
+            private global::System.Data.DataColumn columnREVIEW;
+
+            private global::System.Data.DataColumn columnREVDATE;
+
+            private global::System.Data.DataColumn columnAPPERCODE;
+
+            private global::System.Data.DataColumn columnAPPER;
+
+            private global::System.Data.DataColumn columnAPPDATE;
+
+            private global::System.Data.DataColumn columnAUDITSTS;
+
+            private global::System.Data.DataColumn columnAUDITDATE;
+
+            private global::System.Data.DataColumn columnENNAME;
+
+            private global::System.Data.DataColumn columnREMARK;
+
+            private global::System.Data.DataColumn columnDESDATE;
+
+            private global::System.Data.DataColumn columnDESCODE;
+
+            private global::System.Data.DataColumn columnDESER;
+
+            private global::System.Data.DataColumn columnSAFECODE;
+
+            private global::System.Data.DataColumn columnSAFENAME;
+
+            private global::System.Data.DataColumn columnPROFITYEAR;
+
+            private global::System.Data.DataColumn columnFERNO;
+
+            private global::System.Data.DataColumn columnCAPSOURCE;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi049DataTable() {
+                this.TableName = "Fdi049";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi049DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi049DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VPFNOColumn {
+                get {
+                    return this.columnVPFNO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VALIDTOColumn {
+                get {
+                    return this.columnVALIDTO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURColumn {
+                get {
+                    return this.columnCUR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURNAMEColumn {
+                get {
+                    return this.columnCURNAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTColumn {
+                get {
+                    return this.columnAMT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTREGColumn {
+                get {
+                    return this.columnAMTREG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMTUSDColumn {
+                get {
+                    return this.columnAMTUSD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENCODE1Column {
+                get {
+                    return this.columnENCODE1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENNAME1Column {
+                get {
+                    return this.columnENNAME1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFECODE1Column {
+                get {
+                    return this.columnSAFECODE1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAME1Column {
+                get {
+                    return this.columnSAFENAME1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FEREGNOColumn {
+                get {
+                    return this.columnFEREGNO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BTYPEColumn {
+                get {
+                    return this.columnBTYPE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERVALIDTOColumn {
+                get {
+                    return this.columnFERVALIDTO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEQNOColumn {
+                get {
+                    return this.columnSEQNO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCAMTREGColumn {
+                get {
+                    return this.columnACCAMTREG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCAMTUSDColumn {
+                get {
+                    return this.columnACCAMTUSD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFESTSColumn {
+                get {
+                    return this.columnSAFESTS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HSAFECODEColumn {
+                get {
+                    return this.columnHSAFECODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HSAFENAMEColumn {
+                get {
+                    return this.columnHSAFENAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERCODEColumn {
+                get {
+                    return this.columnOPERCODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERATORColumn {
+                get {
+                    return this.columnOPERATOR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTACTColumn {
+                get {
+                    return this.columnCONTACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENCODEColumn {
+                get {
+                    return this.columnENCODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TELColumn {
+                get {
+                    return this.columnTEL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERDATEColumn {
+                get {
+                    return this.columnOPERDATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVCODEColumn {
+                get {
+                    return this.columnREVCODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVIEWColumn {
+                get {
+                    return this.columnREVIEW;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVDATEColumn {
+                get {
+                    return this.columnREVDATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPERCODEColumn {
+                get {
+                    return this.columnAPPERCODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPERColumn {
+                get {
+                    return this.columnAPPER;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPDATEColumn {
+                get {
+                    return this.columnAPPDATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AUDITSTSColumn {
+                get {
+                    return this.columnAUDITSTS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AUDITDATEColumn {
+                get {
+                    return this.columnAUDITDATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENNAMEColumn {
+                get {
+                    return this.columnENNAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REMARKColumn {
+                get {
+                    return this.columnREMARK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESDATEColumn {
+                get {
+                    return this.columnDESDATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESCODEColumn {
+                get {
+                    return this.columnDESCODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESERColumn {
+                get {
+                    return this.columnDESER;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFECODEColumn {
+                get {
+                    return this.columnSAFECODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAMEColumn {
+                get {
+                    return this.columnSAFENAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROFITYEARColumn {
+                get {
+                    return this.columnPROFITYEAR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERNOColumn {
+                get {
+                    return this.columnFERNO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CAPSOURCEColumn {
+                get {
+                    return this.columnCAPSOURCE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi049Row this[int index] {
+                get {
+                    return ((Fdi049Row)(this.Rows[index]));
+                }
+            }
+
+            public event Fdi049RowChangeEventHandler Fdi049RowChanging;
+
+            public event Fdi049RowChangeEventHandler Fdi049RowChanged;
+
+            public event Fdi049RowChangeEventHandler Fdi049RowDeleting;
+
+            public event Fdi049RowChangeEventHandler Fdi049RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi049Row(Fdi049Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi049Row AddFdi049Row(string VPFNO, System.DateTime VALIDTO, string CUR, string CURNAME, double AMT, double AMTREG, double AMTUSD, string ENCODE1, string ENNAME1, string SAFECODE1, string SAFENAME1, string FEREGNO, string BTYPE, System.DateTime FERVALIDTO, int SEQNO, double ACCAMTREG, double ACCAMTUSD, string SAFESTS, string HSAFECODE, string HSAFENAME, string OPERCODE, string OPERATOR, string CONTACT, string ENCODE, string TEL, System.DateTime OPERDATE, string REVCODE, string REVIEW, System.DateTime REVDATE, string APPERCODE, string APPER, System.DateTime APPDATE, string AUDITSTS, System.DateTime AUDITDATE, string ENNAME, string REMARK, System.DateTime DESDATE, string DESCODE, string DESER, string SAFECODE, string SAFENAME, string PROFITYEAR, int FERNO, string CAPSOURCE) {
+                Fdi049Row rowFdi049Row = ((Fdi049Row)(this.NewRow()));
+                rowFdi049Row.ItemArray = new object[] {
+                        VPFNO,
+                        VALIDTO,
+                        CUR,
+                        CURNAME,
+                        AMT,
+                        AMTREG,
+                        AMTUSD,
+                        ENCODE1,
+                        ENNAME1,
+                        SAFECODE1,
+                        SAFENAME1,
+                        FEREGNO,
+                        BTYPE,
+                        FERVALIDTO,
+                        SEQNO,
+                        ACCAMTREG,
+                        ACCAMTUSD,
+                        SAFESTS,
+                        HSAFECODE,
+                        HSAFENAME,
+                        OPERCODE,
+                        OPERATOR,
+                        CONTACT,
+                        ENCODE,
+                        TEL,
+                        OPERDATE,
+                        REVCODE,
+                        REVIEW,
+                        REVDATE,
+                        APPERCODE,
+                        APPER,
+                        APPDATE,
+                        AUDITSTS,
+                        AUDITDATE,
+                        ENNAME,
+                        REMARK,
+                        DESDATE,
+                        DESCODE,
+                        DESER,
+                        SAFECODE,
+                        SAFENAME,
+                        PROFITYEAR,
+                        FERNO,
+                        CAPSOURCE};
+                this.Rows.Add(rowFdi049Row);
+                return rowFdi049Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi049Row FindByVPFNO(string VPFNO) {
+                return ((Fdi049Row)(this.Rows.Find(new object[] {
+                            VPFNO})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi049DataTable cln = ((Fdi049DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi049DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnVPFNO = base.Columns["VPFNO"];
+                this.columnVALIDTO = base.Columns["VALIDTO"];
+                this.columnCUR = base.Columns["CUR"];
+                this.columnCURNAME = base.Columns["CURNAME"];
+                this.columnAMT = base.Columns["AMT"];
+                this.columnAMTREG = base.Columns["AMTREG"];
+                this.columnAMTUSD = base.Columns["AMTUSD"];
+                this.columnENCODE1 = base.Columns["ENCODE1"];
+                this.columnENNAME1 = base.Columns["ENNAME1"];
+                this.columnSAFECODE1 = base.Columns["SAFECODE1"];
+                this.columnSAFENAME1 = base.Columns["SAFENAME1"];
+                this.columnFEREGNO = base.Columns["FEREGNO"];
+                this.columnBTYPE = base.Columns["BTYPE"];
+                this.columnFERVALIDTO = base.Columns["FERVALIDTO"];
+                this.columnSEQNO = base.Columns["SEQNO"];
+                this.columnACCAMTREG = base.Columns["ACCAMTREG"];
+                this.columnACCAMTUSD = base.Columns["ACCAMTUSD"];
+                this.columnSAFESTS = base.Columns["SAFESTS"];
+                this.columnHSAFECODE = base.Columns["HSAFECODE"];
+                this.columnHSAFENAME = base.Columns["HSAFENAME"];
+                this.columnOPERCODE = base.Columns["OPERCODE"];
+                this.columnOPERATOR = base.Columns["OPERATOR"];
+                this.columnCONTACT = base.Columns["CONTACT"];
+                this.columnENCODE = base.Columns["ENCODE"];
+                this.columnTEL = base.Columns["TEL"];
+                this.columnOPERDATE = base.Columns["OPERDATE"];
+                this.columnREVCODE = base.Columns["REVCODE"];
+                this.columnREVIEW = base.Columns["REVIEW"];
+                this.columnREVDATE = base.Columns["REVDATE"];
+                this.columnAPPERCODE = base.Columns["APPERCODE"];
+                this.columnAPPER = base.Columns["APPER"];
+                this.columnAPPDATE = base.Columns["APPDATE"];
+                this.columnAUDITSTS = base.Columns["AUDITSTS"];
+                this.columnAUDITDATE = base.Columns["AUDITDATE"];
+                this.columnENNAME = base.Columns["ENNAME"];
+                this.columnREMARK = base.Columns["REMARK"];
+                this.columnDESDATE = base.Columns["DESDATE"];
+                this.columnDESCODE = base.Columns["DESCODE"];
+                this.columnDESER = base.Columns["DESER"];
+                this.columnSAFECODE = base.Columns["SAFECODE"];
+                this.columnSAFENAME = base.Columns["SAFENAME"];
+                this.columnPROFITYEAR = base.Columns["PROFITYEAR"];
+                this.columnFERNO = base.Columns["FERNO"];
+                this.columnCAPSOURCE = base.Columns["CAPSOURCE"];
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnVPFNO = new global::System.Data.DataColumn("VPFNO", typeof(string), null, global::System.Data.MappingType.Element);
@@ -600,6 +1178,56 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
                 if ((this.Fdi049aRowChanging != null)) {
                     this.Fdi049aRowChanging(this, new Fdi049aRowChangeEvent(((Fdi049aRow)(e.Row)), e.Action));
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Fdi049aRowDeleted != null)) {
+                    this.Fdi049aRowDeleted(this, new Fdi049aRowChangeEvent(((Fdi049aRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Fdi049aRowDeleting != null)) {
+                    this.Fdi049aRowDeleting(this, new Fdi049aRowChangeEvent(((Fdi049aRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveFdi049aRow(Fdi049aRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DSAuth ds = new DSAuth();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Fdi049aDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
             }
         }
     }
