@@ -1100,8 +1100,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
                 get {
                     try {
                         // The review and approval columns in Fdi040 are guarded like those in
-                        // Fdi039, but this class shows no Is/Set null helpers for them. A caller
-                        // has to use DataRow.IsNull on the column to test for a value.
+                        // Fdi039 and have Is/Set null helpers too; test IsREVCODENull first.
                         return ((string)(this[this.tableFdi040.REVCODEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
@@ -1180,8 +1179,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
                         throw new global::System.Data.StrongTypingException("The value for column \'APPER\' in table \'Fdi040\' is DBNull.", e);
                     }
                 }
-                // This writes through the row indexer. Putting the approver back to DBNull takes
-                // an assignment of Convert.DBNull, since this class shows no SetAPPERNull.
+                // This writes through the row indexer. SetAPPERNull puts the approver back to DBNull.
                 set {
                     this[this.tableFdi040.APPERColumn] = value;
                 }

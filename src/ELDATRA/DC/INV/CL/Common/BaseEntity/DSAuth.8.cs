@@ -314,8 +314,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFEREGNONull() {
-                // FEREGNO has no typed property on this row. This check and SetFEREGNONull are the
-                // only typed access to it.
+                // Check this before reading the FEREGNO property, whose getter throws
+                // StrongTypingException on DBNull.
                 return this.IsNull(this.tableFdi049.FEREGNOColumn);
             }
             
@@ -328,8 +328,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFERVALIDTONull() {
-                // FERVALIDTO is reachable here only through the null check and the clear method.
-                // Read its value through the row indexer.
+                // Check this before reading the FERVALIDTO property, whose getter throws on DBNull.
                 return this.IsNull(this.tableFdi049.FERVALIDTOColumn);
             }
             
@@ -340,7 +339,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSEQNONull() {
-                // SEQNO on this row is exposed only through its null check and clear method.
+                // Check this before reading the SEQNO property, whose getter throws on DBNull.
                 return this.IsNull(this.tableFdi049.SEQNOColumn);
             }
             
@@ -948,9 +947,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             public System.DateTime APPDATE {
                 get {
                     try {
-                        // There is no value before approval. Check for DBNull through the row's
-                        // IsNull with the column, because this excerpt of the row shows no
-                        // IsAPPDATENull.
+                        // There is no value before approval. Check IsAPPDATENull before reading.
                         return ((global::System.DateTime)(this[this.tableFdi050.APPDATEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
