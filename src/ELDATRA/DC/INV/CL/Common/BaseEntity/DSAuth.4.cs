@@ -12,6 +12,9 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DSAuth : DataSet {
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi030zDataTable : DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnVPFNO;

@@ -11,6 +11,9 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi036aDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
             private global::System.Data.DataColumn columnVFPNO;

@@ -13,6 +13,9 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity
 {
     public partial class DSAuth : DataSet
     {
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi040aDataTable : DataTable, IEnumerable
         {
             private global::System.Data.DataColumn columnVFPNO;

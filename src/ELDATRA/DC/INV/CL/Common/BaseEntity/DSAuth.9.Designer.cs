@@ -9,6 +9,9 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity{
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi044DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
             
