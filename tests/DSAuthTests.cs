@@ -11,7 +11,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
 {
     public class DSAuthTests
     {
-        private static readonly DateTime Day = new DateTime(2026, 3, 1);
+        private static readonly DateTime Day = TypedDataSetChecks.Day;
 
         private static readonly string[] TableNames =
         {
@@ -21,53 +21,9 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             "Fdi050", "Fdi050a"
         };
 
-        // Records "<event class> <event> <action>" and the row of each typed event a table raises.
-        private sealed class EventRecorder
+        private static void AssertTypedTables(DSAuth ds)
         {
-            private readonly string kind;
-            private readonly List<string> seen;
-            private readonly List<object> rows;
-
-            private EventRecorder(string kind, List<string> seen, List<object> rows)
-            {
-                this.kind = kind;
-                this.seen = seen;
-                this.rows = rows;
-            }
-
-            public void Handle(object sender, EventArgs e)
-            {
-                seen.Add(e.GetType().Name + " " + kind + " " + e.GetType().GetProperty("Action").GetValue(e));
-                rows.Add(e.GetType().GetProperty("Row").GetValue(e));
-            }
-
-            public static void Attach(DataTable table, string name, List<string> seen, List<object> rows)
-            {
-                foreach (string kind in new[] { "Changing", "Changed", "Deleting", "Deleted" })
-                {
-                    EventInfo ev = table.GetType().GetEvent(name + "Row" + kind);
-                    ev.AddEventHandler(table, Delegate.CreateDelegate(ev.EventHandlerType,
-                        new EventRecorder(kind, seen, rows), typeof(EventRecorder).GetMethod(nameof(Handle))));
-                }
-            }
-        }
-
-        // A new row with a value in every column that refuses DBNull.
-        private static DataRow FilledRow(DataTable table, string text = "X")
-        {
-            DataRow row = table.NewRow();
-            foreach (DataColumn c in table.Columns)
-            {
-                if (c.AllowDBNull)
-                    continue;
-                if (c.DataType == typeof(string)) row[c] = text;
-                else if (c.DataType == typeof(int)) row[c] = 1;
-                else if (c.DataType == typeof(double)) row[c] = 1.5;
-                else if (c.DataType == typeof(decimal)) row[c] = 1.5m;
-                else if (c.DataType == typeof(DateTime)) row[c] = Day;
-                else throw new InvalidOperationException(c.DataType.Name);
-            }
-            return row;
+            TypedDataSetChecks.AssertTypedTables(ds, TableNames);
         }
 
         private static DSAuth Filled()
@@ -75,7 +31,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             DSAuth ds = new DSAuth();
             ds.Fdi035a.AddFdi035aRow("V1", "E1", "Safe", 1, 2, "Usr", "USD", "US Dollar", 10.5, 20.5, 30.5,
                 "En", "F1", "FName", "C1", "CName", "I1", "IName", "S1");
-            DSAuth.Fdi036Row fdi036 = (DSAuth.Fdi036Row)FilledRow(ds.Fdi036);
+            DSAuth.Fdi036Row fdi036 = (DSAuth.Fdi036Row)TypedDataSetChecks.FilledRow(ds.Fdi036);
             fdi036.VPFNO = "V036";
             fdi036.RCBPNUM = 4;
             ds.Fdi036.AddFdi036Row(fdi036);
@@ -93,17 +49,6 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             Assert.Equal(1.25, ds.Fdi047a.FindByVPFNOENCODEFERNOFINVCODE("V1", "E1", 3, "F1").AMTUSD);
         }
 
-        private static void AssertTypedTables(DSAuth ds)
-        {
-            Assert.Equal(TableNames, ds.Tables.Cast<DataTable>().Select(t => t.TableName).ToArray());
-            foreach (string name in TableNames)
-            {
-                DataTable table = (DataTable)typeof(DSAuth).GetProperty(name).GetValue(ds);
-                Assert.Same(ds.Tables[name], table);
-                Assert.Equal(name + "DataTable", table.GetType().Name);
-            }
-        }
-
         // Walks all 32 tables: typed table and row, the Row's properties match the columns, and each
         // typed event (Fdi037's, Fdi045a's and Fdi044's among them) fires once for its own action.
         [Fact]
@@ -112,29 +57,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             DSAuth ds = new DSAuth();
             Assert.Equal("DSAuth", ds.DataSetName);
             Assert.Equal("http://tempuri.org/DSAuth.xsd", ds.Namespace);
-            AssertTypedTables(ds);
-            foreach (string name in TableNames)
-            {
-                DataTable table = ds.Tables[name];
-                Type rowType = typeof(DSAuth).GetNestedType(name + "Row");
-                Assert.IsType(rowType, table.NewRow());
-                foreach (DataColumn c in table.Columns)
-                {
-                    // the column's type is the Row property's, and it takes DBNull where the Row has IsXxxNull
-                    Assert.Equal(rowType.GetProperty(c.ColumnName).PropertyType, c.DataType);
-                    Assert.True(rowType.GetMethod("Is" + c.ColumnName + "Null") != null == c.AllowDBNull, name + "." + c.ColumnName);
-                }
-
-                List<string> seen = new List<string>();
-                List<object> rows = new List<object>();
-                EventRecorder.Attach(table, name, seen, rows);
-                DataRow row = FilledRow(table);
-                table.Rows.Add(row);
-                row.Delete();
-                string ev = name + "RowChangeEvent ";
-                Assert.Equal(new[] { ev + "Changing Add", ev + "Changed Add", ev + "Deleting Delete", ev + "Deleted Delete" }, seen);
-                Assert.All(rows, r => Assert.Same(row, r));
-            }
+            TypedDataSetChecks.AssertEveryTable(ds, TableNames);
         }
 
         [Fact]
@@ -155,7 +78,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             Assert.Throws<StrongTypingException>(() => fdi043a.SEQNO);
 
             // Fdi036Row's leading columns and Fdi035Row's trailing ones, with their null helpers
-            DSAuth.Fdi036Row fdi036 = (DSAuth.Fdi036Row)FilledRow(ds.Fdi036);
+            DSAuth.Fdi036Row fdi036 = (DSAuth.Fdi036Row)TypedDataSetChecks.FilledRow(ds.Fdi036);
             fdi036.VALIDTO = Day;
             fdi036.AMTUSD = 9.75;
             ds.Fdi036.AddFdi036Row(fdi036);
@@ -167,7 +90,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             fdi036.SetBCAMTUSDNull();
             Assert.Throws<StrongTypingException>(() => fdi036.BCAMTUSD);
 
-            DSAuth.Fdi035Row fdi035 = (DSAuth.Fdi035Row)FilledRow(ds.Fdi035);
+            DSAuth.Fdi035Row fdi035 = (DSAuth.Fdi035Row)TypedDataSetChecks.FilledRow(ds.Fdi035);
             fdi035.RCVBANKNAME = "Bank";
             fdi035.APPDATE = Day;
             ds.Fdi035.AddFdi035Row(fdi035);
@@ -202,10 +125,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         [Fact]
         public void WriteXmlWithSchemaAndReadXmlKeepTheTypedRows()
         {
-            StringWriter text = new StringWriter();
-            Filled().WriteXml(text, XmlWriteMode.WriteSchema);
-            DSAuth read = new DSAuth();
-            read.ReadXml(new StringReader(text.ToString()));
+            DSAuth read = TypedDataSetChecks.ThroughXml(Filled());
             AssertTypedTables(read);
             AssertFilled(read);
         }
@@ -213,10 +133,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         [Fact]
         public void XmlSerializerRoundTripsTheDataSet()
         {
-            XmlSerializer serializer = new XmlSerializer(typeof(DSAuth));
-            StringWriter text = new StringWriter();
-            serializer.Serialize(text, Filled());
-            DSAuth read = (DSAuth)serializer.Deserialize(new StringReader(text.ToString()));
+            DSAuth read = TypedDataSetChecks.ThroughXmlSerializer(Filled());
             AssertTypedTables(read);
             AssertFilled(read);
         }

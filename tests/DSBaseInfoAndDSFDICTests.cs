@@ -9,37 +9,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
 {
     public class DSBaseInfoAndDSFDICTests
     {
-        private static readonly DateTime Day = new DateTime(2026, 3, 1);
-
-        // Each table property of the DataSet is its typed table, in Tables, and makes typed rows.
-        private static void AssertTypedTables(DataSet ds, params string[] names)
-        {
-            Assert.Equal(names, ds.Tables.Cast<DataTable>().Select(t => t.TableName).ToArray());
-            foreach (string name in names)
-            {
-                DataTable table = (DataTable)ds.GetType().GetProperty(name).GetValue(ds);
-                Assert.Same(ds.Tables[name], table);
-                Assert.Equal(name + "DataTable", table.GetType().Name);
-                Assert.Equal(name + "Row", table.NewRow().GetType().Name);
-            }
-        }
-
-        private static T ThroughXml<T>(T ds) where T : DataSet, new()
-        {
-            StringWriter text = new StringWriter();
-            ds.WriteXml(text, XmlWriteMode.WriteSchema);
-            T read = new T();
-            read.ReadXml(new StringReader(text.ToString()));
-            return read;
-        }
-
-        private static T ThroughXmlSerializer<T>(T ds)
-        {
-            XmlSerializer serializer = new XmlSerializer(typeof(T));
-            StringWriter text = new StringWriter();
-            serializer.Serialize(text, ds);
-            return (T)serializer.Deserialize(new StringReader(text.ToString()));
-        }
+        private static readonly DateTime Day = TypedDataSetChecks.Day;
 
         private static DSBaseInfo BaseInfoWithInvestor(Action<DSBaseInfo.Bi001RowChangeEvent> changed = null)
         {
@@ -54,7 +24,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         [Fact]
         public void DSBaseInfoHoldsItsSixTypedTables()
         {
-            AssertTypedTables(new DSBaseInfo(), "Bi001", "Bi002", "Bi003", "Bi004", "Bi005", "Bi006");
+            TypedDataSetChecks.AssertEveryTable(new DSBaseInfo(), new[] { "Bi001", "Bi002", "Bi003", "Bi004", "Bi005", "Bi006" });
         }
 
         [Fact]
@@ -78,7 +48,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         public void DSBaseInfoGoesThroughXmlAndXmlSerializer()
         {
             DSBaseInfo ds = BaseInfoWithInvestor();
-            foreach (DSBaseInfo copy in new[] { ThroughXml(ds), ThroughXmlSerializer(ds) })
+            foreach (DSBaseInfo copy in new[] { TypedDataSetChecks.ThroughXml(ds), TypedDataSetChecks.ThroughXmlSerializer(ds) })
             {
                 DSBaseInfo.Bi001Row row = copy.Bi001.FindByINVCODE("INV001");
                 Assert.Equal("Acme Holdings", row.ENAME);
@@ -102,7 +72,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         [Fact]
         public void DSFDICHoldsItsFiveTypedTables()
         {
-            AssertTypedTables(new DSFDIC(), "Fdic001", "Fdic005", "Fdic006", "Fdic011", "Fdic004a");
+            TypedDataSetChecks.AssertEveryTable(new DSFDIC(), new[] { "Fdic001", "Fdic005", "Fdic006", "Fdic011", "Fdic004a" });
         }
 
         [Fact]
@@ -126,7 +96,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         public void DSFDICGoesThroughXmlAndXmlSerializer()
         {
             DSFDIC ds = FdicWithYear();
-            foreach (DSFDIC copy in new[] { ThroughXml(ds), ThroughXmlSerializer(ds) })
+            foreach (DSFDIC copy in new[] { TypedDataSetChecks.ThroughXml(ds), TypedDataSetChecks.ThroughXmlSerializer(ds) })
             {
                 Assert.Equal(Day, copy.Fdic006.FindByVPFNO("VPF001").CLOSEDATE);
                 Assert.True(copy.Fdic006[0].IsVPFNO1Null());

@@ -11,59 +11,16 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
 {
     public class DSCommonTests
     {
-        private static readonly DateTime Day = new DateTime(2026, 3, 1);
+        private static readonly DateTime Day = TypedDataSetChecks.Day;
 
         private static readonly string[] TableNames =
         {
             "C004", "C006", "C001", "C007", "C003", "Dataver", "C002", "C008", "Sysver", "C012", "EN_USR", "Parameter", "Menu"
         };
 
-        // Records "<event class> <event> <action>" and the row of each typed event a table raises.
-        private sealed class EventRecorder
+        private static void AssertTypedTables(DSCommon ds)
         {
-            private readonly string kind;
-            private readonly List<string> seen;
-            private readonly List<object> rows;
-
-            private EventRecorder(string kind, List<string> seen, List<object> rows)
-            {
-                this.kind = kind;
-                this.seen = seen;
-                this.rows = rows;
-            }
-
-            public void Handle(object sender, EventArgs e)
-            {
-                seen.Add(e.GetType().Name + " " + kind + " " + e.GetType().GetProperty("Action").GetValue(e));
-                rows.Add(e.GetType().GetProperty("Row").GetValue(e));
-            }
-
-            public static void Attach(DataTable table, string name, List<string> seen, List<object> rows)
-            {
-                foreach (string kind in new[] { "Changing", "Changed", "Deleting", "Deleted" })
-                {
-                    EventInfo ev = table.GetType().GetEvent(name + "Row" + kind);
-                    ev.AddEventHandler(table, Delegate.CreateDelegate(ev.EventHandlerType,
-                        new EventRecorder(kind, seen, rows), typeof(EventRecorder).GetMethod(nameof(Handle))));
-                }
-            }
-        }
-
-        // A new row with a value in every column that refuses DBNull.
-        private static DataRow FilledRow(DataTable table)
-        {
-            DataRow row = table.NewRow();
-            foreach (DataColumn c in table.Columns)
-            {
-                if (c.AllowDBNull)
-                    continue;
-                if (c.DataType == typeof(string)) row[c] = "X";
-                else if (c.DataType == typeof(int)) row[c] = 1;
-                else if (c.DataType == typeof(decimal)) row[c] = 1.5m;
-                else if (c.DataType == typeof(DateTime)) row[c] = Day;
-                else throw new InvalidOperationException(c.DataType.Name);
-            }
-            return row;
+            TypedDataSetChecks.AssertTypedTables(ds, TableNames);
         }
 
         private static DSCommon Filled()
@@ -87,44 +44,10 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             Assert.Null(ds.Menu[0].DLL);
         }
 
-        private static void AssertTypedTables(DSCommon ds)
-        {
-            Assert.Equal(TableNames, ds.Tables.Cast<DataTable>().Select(t => t.TableName).ToArray());
-            foreach (string name in TableNames)
-            {
-                DataTable table = (DataTable)typeof(DSCommon).GetProperty(name).GetValue(ds);
-                Assert.Same(ds.Tables[name], table);
-                Assert.Equal(name + "DataTable", table.GetType().Name);
-            }
-        }
-
         [Fact]
         public void EveryTableIsTypedMatchesItsRowAndRaisesItsTypedEvents()
         {
-            DSCommon ds = new DSCommon();
-            AssertTypedTables(ds);
-            foreach (string name in TableNames)
-            {
-                DataTable table = ds.Tables[name];
-                Type rowType = typeof(DSCommon).GetNestedType(name + "Row");
-                Assert.IsType(rowType, table.NewRow());
-                foreach (DataColumn c in table.Columns)
-                {
-                    // the column's type is the Row property's, and it takes DBNull where the Row has IsXxxNull
-                    Assert.Equal(rowType.GetProperty(c.ColumnName).PropertyType, c.DataType);
-                    Assert.Equal(rowType.GetMethod("Is" + c.ColumnName + "Null") != null, c.AllowDBNull);
-                }
-
-                List<string> seen = new List<string>();
-                List<object> rows = new List<object>();
-                EventRecorder.Attach(table, name, seen, rows);
-                DataRow row = FilledRow(table);
-                table.Rows.Add(row);
-                row.Delete();
-                string ev = name + "RowChangeEvent ";
-                Assert.Equal(new[] { ev + "Changing Add", ev + "Changed Add", ev + "Deleting Delete", ev + "Deleted Delete" }, seen);
-                Assert.All(rows, r => Assert.Same(row, r));
-            }
+            TypedDataSetChecks.AssertEveryTable(new DSCommon(), TableNames);
         }
 
         [Fact]
@@ -173,10 +96,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         [Fact]
         public void WriteXmlWithSchemaAndReadXmlKeepTheTypedRows()
         {
-            StringWriter text = new StringWriter();
-            Filled().WriteXml(text, XmlWriteMode.WriteSchema);
-            DSCommon read = new DSCommon();
-            read.ReadXml(new StringReader(text.ToString()));
+            DSCommon read = TypedDataSetChecks.ThroughXml(Filled());
             AssertTypedTables(read);
             AssertFilled(read);
         }
@@ -184,10 +104,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         [Fact]
         public void XmlSerializerRoundTripsTheDataSet()
         {
-            XmlSerializer serializer = new XmlSerializer(typeof(DSCommon));
-            StringWriter text = new StringWriter();
-            serializer.Serialize(text, Filled());
-            DSCommon read = (DSCommon)serializer.Deserialize(new StringReader(text.ToString()));
+            DSCommon read = TypedDataSetChecks.ThroughXmlSerializer(Filled());
             AssertTypedTables(read);
             AssertFilled(read);
         }

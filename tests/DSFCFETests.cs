@@ -11,7 +11,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
 {
     public class DSFCFETests
     {
-        private static readonly DateTime Day = new DateTime(2026, 3, 1);
+        private static readonly DateTime Day = TypedDataSetChecks.Day;
 
         private static readonly string[] TableNames =
         {
@@ -19,49 +19,9 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             "Fdi023e", "Fdi023f", "Fdi023g", "Fdi023h", "Fdi023i", "Fdi024a", "Fdi024b",
         };
 
-        // The DataSet's table property of each name is its typed table in Tables and makes typed rows.
         private static void AssertTypedTables(DSFCFE ds)
         {
-            Assert.Equal(TableNames, ds.Tables.Cast<DataTable>().Select(t => t.TableName).ToArray());
-            foreach (string name in TableNames)
-            {
-                DataTable table = Table(ds, name);
-                Assert.Same(ds.Tables[name], table);
-                Assert.Equal(name + "DataTable", table.GetType().Name);
-                Assert.Equal(name + "Row", table.NewRow().GetType().Name);
-            }
-        }
-
-        private static DataTable Table(DSFCFE ds, string name)
-        {
-            return (DataTable)typeof(DSFCFE).GetProperty(name).GetValue(ds);
-        }
-
-        // A row of the table with a value in every column that refuses DBNull.
-        private static DataRow FilledRow(DataTable table)
-        {
-            DataRow row = table.NewRow();
-            foreach (DataColumn column in table.Columns)
-            {
-                if (column.AllowDBNull)
-                    continue;
-                if (column.DataType == typeof(string)) row[column] = "1";
-                else if (column.DataType == typeof(DateTime)) row[column] = Day;
-                else row[column] = Convert.ChangeType(1, column.DataType);
-            }
-            return row;
-        }
-
-        private sealed class Recorder
-        {
-            public string Event;
-            public List<string> Log;
-
-            public void On(object sender, EventArgs e)
-            {
-                DataRowAction action = (DataRowAction)e.GetType().GetProperty("Action").GetValue(e);
-                Log.Add(Event + " " + action);
-            }
+            TypedDataSetChecks.AssertTypedTables(ds, TableNames);
         }
 
         private static DSFCFE Filled()
@@ -95,47 +55,12 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         }
 
         [Fact]
-        public void NewDSFCFEHoldsItsFifteenTypedTables()
+        public void EveryTableIsTypedMatchesItsRowAndRaisesItsTypedEvents()
         {
             DSFCFE ds = new DSFCFE();
             Assert.Equal("DSFCFE", ds.DataSetName);
             Assert.Equal("http://tempuri.org/DSFCFE.xsd", ds.Namespace);
-            AssertTypedTables(ds);
-        }
-
-        [Fact]
-        public void EveryTableRaisesItsFourTypedEventsWithTheirActions()
-        {
-            DSFCFE ds = new DSFCFE();
-            foreach (string name in TableNames)
-            {
-                DataTable table = Table(ds, name);
-                List<string> log = new List<string>();
-                foreach (string ev in new[] { "Changing", "Changed", "Deleting", "Deleted" })
-                {
-                    EventInfo info = table.GetType().GetEvent(name + "Row" + ev);
-                    Recorder recorder = new Recorder { Event = ev, Log = log };
-                    info.AddEventHandler(table, Delegate.CreateDelegate(info.EventHandlerType, recorder, typeof(Recorder).GetMethod(nameof(Recorder.On))));
-                }
-
-                DataRow row = FilledRow(table);
-                table.Rows.Add(row);
-                row.Delete();
-
-                Assert.Equal(new[] { "Changing Add", "Changed Add", "Deleting Delete", "Deleted Delete" }, log);
-            }
-        }
-
-        [Fact]
-        public void EveryTableHasThePrimaryKeyItsFindByNames()
-        {
-            DSFCFE ds = new DSFCFE();
-            foreach (string name in TableNames)
-            {
-                DataTable table = Table(ds, name);
-                MethodInfo findBy = table.GetType().GetMethods().Single(m => m.Name.StartsWith("FindBy"));
-                Assert.Equal(findBy.GetParameters().Select(p => p.Name), table.PrimaryKey.Select(c => c.ColumnName));
-            }
+            TypedDataSetChecks.AssertEveryTable(ds, TableNames);
         }
 
         [Fact]
@@ -180,16 +105,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         {
             DSFCFE ds = Filled();
 
-            StringWriter xml = new StringWriter();
-            ds.WriteXml(xml, XmlWriteMode.WriteSchema);
-            DSFCFE read = new DSFCFE();
-            read.ReadXml(new StringReader(xml.ToString()));
-
-            XmlSerializer serializer = new XmlSerializer(typeof(DSFCFE));
-            StringWriter serialized = new StringWriter();
-            serializer.Serialize(serialized, ds);
-            DSFCFE deserialized = (DSFCFE)serializer.Deserialize(new StringReader(serialized.ToString()));
-
+            DSFCFE read = TypedDataSetChecks.ThroughXml(ds);
+            DSFCFE deserialized = TypedDataSetChecks.ThroughXmlSerializer(ds);
             DSFCFE copy = (DSFCFE)ds.Copy();
             foreach (DSFCFE other in new[] { read, deserialized, copy })
             {
