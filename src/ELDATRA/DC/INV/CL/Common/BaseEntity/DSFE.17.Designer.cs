@@ -987,7 +987,6 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi017eRow : global::System.Data.DataRow {
             
-            private Fdi017eDataTable tableFdi017e;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Fdi017eRow(global::System.Data.DataRowBuilder rb) : 

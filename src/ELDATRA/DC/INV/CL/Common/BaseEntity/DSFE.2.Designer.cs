@@ -417,14 +417,6 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             
             private global::System.Data.DataColumn columnFINVCODE;
             
-            private Fdi008RowChangeEventHandler Fdi008RowChanging;
-            
-            private Fdi008RowChangeEventHandler Fdi008RowChanged;
-            
-            private Fdi008RowChangeEventHandler Fdi008RowDeleting;
-            
-            private Fdi008RowChangeEventHandler Fdi008RowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Fdi008DataTable() {
                 this.TableName = "Fdi008";

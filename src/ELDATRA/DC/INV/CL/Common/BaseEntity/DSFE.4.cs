@@ -390,7 +390,6 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             }
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi007Row : global::System.Data.DataRow {
             private Fdi007DataTable tableFdi007;
 

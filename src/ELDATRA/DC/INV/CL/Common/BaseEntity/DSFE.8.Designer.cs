@@ -8,14 +8,6 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
     using System.Xml.Serialization;
     using System.Diagnostics;
 
-    [Serializable
-        , DesignerCategoryAttribute("code")
-        , ToolboxItem(true)
-        , XmlSchemaProviderAttribute("GetTypedDataSetSchema")
-        , XmlRootAttribute("DSFE")
-        , HelpKeywordAttribute("vs.data.DataSet")
-        , global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")
-    ]
     public partial class DSFE : DataSet {
         [Serializable]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0"), XmlSchemaProviderAttribute("GetTypedTableSchema")]
