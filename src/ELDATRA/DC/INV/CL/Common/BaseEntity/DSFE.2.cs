@@ -164,32 +164,32 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ck != null)) {
-                    this.ck(this, new DSFE.Fdi006aRowChangeEvent(((DSFE.Fdi006aRow)(e.Row)), e.Action));
+                if ((this.Fdi006aRowChangedEvent != null)) {
+                    this.Fdi006aRowChangedEvent(this, new DSFE.Fdi006aRowChangeEvent(((DSFE.Fdi006aRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.cj != null)) {
-                    this.cj(this, new DSFE.Fdi006aRowChangeEvent(((DSFE.Fdi006aRow)(e.Row)), e.Action));
+                if ((this.Fdi006aRowChangingEvent != null)) {
+                    this.Fdi006aRowChangingEvent(this, new DSFE.Fdi006aRowChangeEvent(((DSFE.Fdi006aRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.cm != null)) {
-                    this.cm(this, new DSFE.Fdi006aRowChangeEvent(((DSFE.Fdi006aRow)(e.Row)), e.Action));
+                if ((this.Fdi006aRowDeletedEvent != null)) {
+                    this.Fdi006aRowDeletedEvent(this, new DSFE.Fdi006aRowChangeEvent(((DSFE.Fdi006aRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.cl != null)) {
-                    this.cl(this, new DSFE.Fdi006aRowChangeEvent(((DSFE.Fdi006aRow)(e.Row)), e.Action));
+                if ((this.Fdi006aRowDeletingEvent != null)) {
+                    this.Fdi006aRowDeletingEvent(this, new DSFE.Fdi006aRowChangeEvent(((DSFE.Fdi006aRow)(e.Row)), e.Action));
                 }
             }
             

@@ -2,6 +2,799 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
     public partial class DSFE : global::System.Data.DataSet {
     public partial class Fdi006Row : global::System.Data.DataRow {
 
+        private Fdi006DataTable tableFdi006;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal Fdi006Row(global::System.Data.DataRowBuilder rb) : 
+                base(rb) {
+            this.tableFdi006 = ((Fdi006DataTable)(this.Table));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string ENCODE {
+            get {
+                return ((string)(this[this.tableFdi006.ENCODEColumn]));
+            }
+            set {
+                this[this.tableFdi006.ENCODEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public int FERNO {
+            get {
+                return ((int)(this[this.tableFdi006.FERNOColumn]));
+            }
+            set {
+                this[this.tableFdi006.FERNOColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.DateTime VALIDTO {
+            get {
+                return ((global::System.DateTime)(this[this.tableFdi006.VALIDTOColumn]));
+            }
+            set {
+                this[this.tableFdi006.VALIDTOColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.DateTime INDREGDATE {
+            get {
+                return ((global::System.DateTime)(this[this.tableFdi006.INDREGDATEColumn]));
+            }
+            set {
+                this[this.tableFdi006.INDREGDATEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.DateTime AUTHDATE {
+            get {
+                try {
+                    return ((global::System.DateTime)(this[this.tableFdi006.AUTHDATEColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'AUTHDATE\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.AUTHDATEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.DateTime FERDATE {
+            get {
+                return ((global::System.DateTime)(this[this.tableFdi006.FERDATEColumn]));
+            }
+            set {
+                this[this.tableFdi006.FERDATEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string LICENSENO {
+            get {
+                return ((string)(this[this.tableFdi006.LICENSENOColumn]));
+            }
+            set {
+                this[this.tableFdi006.LICENSENOColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string MARKETSTS {
+            get {
+                return ((string)(this[this.tableFdi006.MARKETSTSColumn]));
+            }
+            set {
+                this[this.tableFdi006.MARKETSTSColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.DateTime FERVALIDTO {
+            get {
+                return ((global::System.DateTime)(this[this.tableFdi006.FERVALIDTOColumn]));
+            }
+            set {
+                this[this.tableFdi006.FERVALIDTOColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string SEASIGN {
+            get {
+                return ((string)(this[this.tableFdi006.SEASIGNColumn]));
+            }
+            set {
+                this[this.tableFdi006.SEASIGNColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string REGADDR {
+            get {
+                return ((string)(this[this.tableFdi006.REGADDRColumn]));
+            }
+            set {
+                this[this.tableFdi006.REGADDRColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string AREACODE {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.AREACODEColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'AREACODE\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.AREACODEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string AREANAME {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.AREANAMEColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'AREANAME\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.AREANAMEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string AUTHNO {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.AUTHNOColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'AUTHNO\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.AUTHNOColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string UPTTYPE {
+            get {
+                return ((string)(this[this.tableFdi006.UPTTYPEColumn]));
+            }
+            set {
+                this[this.tableFdi006.UPTTYPEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string PROFCODE {
+            get {
+                return ((string)(this[this.tableFdi006.PROFCODEColumn]));
+            }
+            set {
+                this[this.tableFdi006.PROFCODEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string BUSISCOPE {
+            get {
+                return ((string)(this[this.tableFdi006.BUSISCOPEColumn]));
+            }
+            set {
+                this[this.tableFdi006.BUSISCOPEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string LEGALPERSON {
+            get {
+                return ((string)(this[this.tableFdi006.LEGALPERSONColumn]));
+            }
+            set {
+                this[this.tableFdi006.LEGALPERSONColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string ZIPCODE {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.ZIPCODEColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'ZIPCODE\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.ZIPCODEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string CONTACT {
+            get {
+                return ((string)(this[this.tableFdi006.CONTACTColumn]));
+            }
+            set {
+                this[this.tableFdi006.CONTACTColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string TEL {
+            get {
+                return ((string)(this[this.tableFdi006.TELColumn]));
+            }
+            set {
+                this[this.tableFdi006.TELColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string EMAIL {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.EMAILColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'EMAIL\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.EMAILColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string RTINVEST {
+            get {
+                return ((string)(this[this.tableFdi006.RTINVESTColumn]));
+            }
+            set {
+                this[this.tableFdi006.RTINVESTColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string ODINO {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.ODINOColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'ODINO\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.ODINOColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string AUDITYEAR {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.AUDITYEARColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'AUDITYEAR\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.AUDITYEARColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string BUYMODE {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.BUYMODEColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'BUYMODE\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.BUYMODEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string OPERCODE {
+            get {
+                return ((string)(this[this.tableFdi006.OPERCODEColumn]));
+            }
+            set {
+                this[this.tableFdi006.OPERCODEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string OPERATOR {
+            get {
+                return ((string)(this[this.tableFdi006.OPERATORColumn]));
+            }
+            set {
+                this[this.tableFdi006.OPERATORColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string REVCODE {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.REVCODEColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'REVCODE\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.REVCODEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string REVIEWER {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.REVIEWERColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'REVIEWER\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.REVIEWERColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.DateTime OPERDATE {
+            get {
+                return ((global::System.DateTime)(this[this.tableFdi006.OPERDATEColumn]));
+            }
+            set {
+                this[this.tableFdi006.OPERDATEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.DateTime REVDATE {
+            get {
+                try {
+                    return ((global::System.DateTime)(this[this.tableFdi006.REVDATEColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'REVDATE\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.REVDATEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.DateTime INDATE {
+            get {
+                try {
+                    return ((global::System.DateTime)(this[this.tableFdi006.INDATEColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'INDATE\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.INDATEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string RECORDSTS {
+            get {
+                return ((string)(this[this.tableFdi006.RECORDSTSColumn]));
+            }
+            set {
+                this[this.tableFdi006.RECORDSTSColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string INSAFECODE {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.INSAFECODEColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'INSAFECODE\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.INSAFECODEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string INSAFENAME {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.INSAFENAMEColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'INSAFENAME\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.INSAFENAMEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string FEREGNO {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.FEREGNOColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'FEREGNO\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.FEREGNOColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string LIQUIDTYPE {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.LIQUIDTYPEColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'LIQUIDTYPE\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.LIQUIDTYPEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string LOGOUTREA {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.LOGOUTREAColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'LOGOUTREA\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.LOGOUTREAColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string PAUSEREA {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.PAUSEREAColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'PAUSEREA\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.PAUSEREAColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public double INVAMT {
+            get {
+                try {
+                    return ((double)(this[this.tableFdi006.INVAMTColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'INVAMT\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.INVAMTColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public double INVAMTUSD {
+            get {
+                try {
+                    return ((double)(this[this.tableFdi006.INVAMTUSDColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'INVAMTUSD\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.INVAMTUSDColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string ENNAME {
+            get {
+                return ((string)(this[this.tableFdi006.ENNAMEColumn]));
+            }
+            set {
+                this[this.tableFdi006.ENNAMEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string ENENAME {
+            get {
+                try {
+                    return ((string)(this[this.tableFdi006.ENENAMEColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'ENENAME\' in table \'Fdi006\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.tableFdi006.ENENAMEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string SAFECODE {
+            get {
+                return ((string)(this[this.tableFdi006.SAFECODEColumn]));
+            }
+            set {
+                this[this.tableFdi006.SAFECODEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string SAFENAME {
+            get {
+                return ((string)(this[this.tableFdi006.SAFENAMEColumn]));
+            }
+            set {
+                this[this.tableFdi006.SAFENAMEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string ATTRCODE {
+            get {
+                return ((string)(this[this.tableFdi006.ATTRCODEColumn]));
+            }
+            set {
+                this[this.tableFdi006.ATTRCODEColumn] = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsAUTHDATENull() {
+            return this.IsNull(this.tableFdi006.AUTHDATEColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetAUTHDATENull() {
+            this[this.tableFdi006.AUTHDATEColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsAREACODENull() {
+            return this.IsNull(this.tableFdi006.AREACODEColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetAREACODENull() {
+            this[this.tableFdi006.AREACODEColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsAREANAMENull() {
+            return this.IsNull(this.tableFdi006.AREANAMEColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetAREANAMENull() {
+            this[this.tableFdi006.AREANAMEColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsAUTHNONull() {
+            return this.IsNull(this.tableFdi006.AUTHNOColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetAUTHNONull() {
+            this[this.tableFdi006.AUTHNOColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsZIPCODENull() {
+            return this.IsNull(this.tableFdi006.ZIPCODEColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetZIPCODENull() {
+            this[this.tableFdi006.ZIPCODEColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsEMAILNull() {
+            return this.IsNull(this.tableFdi006.EMAILColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetEMAILNull() {
+            this[this.tableFdi006.EMAILColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsODINONull() {
+            return this.IsNull(this.tableFdi006.ODINOColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetODINONull() {
+            this[this.tableFdi006.ODINOColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsAUDITYEARNull() {
+            return this.IsNull(this.tableFdi006.AUDITYEARColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetAUDITYEARNull() {
+            this[this.tableFdi006.AUDITYEARColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsBUYMODENull() {
+            return this.IsNull(this.tableFdi006.BUYMODEColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetBUYMODENull() {
+            this[this.tableFdi006.BUYMODEColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsREVCODENull() {
+            return this.IsNull(this.tableFdi006.REVCODEColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetREVCODENull() {
+            this[this.tableFdi006.REVCODEColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsREVIEWERNull() {
+            return this.IsNull(this.tableFdi006.REVIEWERColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetREVIEWERNull() {
+            this[this.tableFdi006.REVIEWERColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsREVDATENull() {
+            return this.IsNull(this.tableFdi006.REVDATEColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetREVDATENull() {
+            this[this.tableFdi006.REVDATEColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsINDATENull() {
+            return this.IsNull(this.tableFdi006.INDATEColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetINDATENull() {
+            this[this.tableFdi006.INDATEColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsINSAFECODENull() {
+            return this.IsNull(this.tableFdi006.INSAFECODEColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetINSAFECODENull() {
+            this[this.tableFdi006.INSAFECODEColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsINSAFENAMENull() {
+            return this.IsNull(this.tableFdi006.INSAFENAMEColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetINSAFENAMENull() {
+            this[this.tableFdi006.INSAFENAMEColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsFEREGNONull() {
+            return this.IsNull(this.tableFdi006.FEREGNOColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetFEREGNONull() {
+            this[this.tableFdi006.FEREGNOColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsLIQUIDTYPENull() {
+            return this.IsNull(this.tableFdi006.LIQUIDTYPEColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetLIQUIDTYPENull() {
+            this[this.tableFdi006.LIQUIDTYPEColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsLOGOUTREANull() {
+            return this.IsNull(this.tableFdi006.LOGOUTREAColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetLOGOUTREANull() {
+            this[this.tableFdi006.LOGOUTREAColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsPAUSEREANull() {
+            return this.IsNull(this.tableFdi006.PAUSEREAColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetPAUSEREANull() {
+            this[this.tableFdi006.PAUSEREAColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsINVAMTNull() {
+            return this.IsNull(this.tableFdi006.INVAMTColumn);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void SetINVAMTNull() {
+            this[this.tableFdi006.INVAMTColumn] = global::System.Convert.DBNull;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsINVAMTUSDNull() {
+            return this.IsNull(this.tableFdi006.INVAMTUSDColumn);
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void SetINVAMTUSDNull() {
             // Convert.DBNull is the same object as DBNull.Value. Storing it marks INVAMTUSD as
