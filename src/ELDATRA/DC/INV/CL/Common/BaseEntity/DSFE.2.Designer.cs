@@ -3,7 +3,330 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
     
     public partial class DSFE : global::System.Data.DataSet {
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi007aDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnENCODE;
+            
+            private global::System.Data.DataColumn columnENNAME;
+            
+            private global::System.Data.DataColumn columnINVMODE;
+            
+            private global::System.Data.DataColumn columnRCQTY;
+            
+            private global::System.Data.DataColumn columnFRCAMT;
+            
+            private global::System.Data.DataColumn columnRCQTYUSD;
+            
+            private global::System.Data.DataColumn columnFRCAMTUSD;
+            
+            private global::System.Data.DataColumn columnFERDATE;
+            
+            private global::System.Data.DataColumn columnOPERCODE;
+            
+            private global::System.Data.DataColumn columnOPERATOR;
+            
+            private global::System.Data.DataColumn columnREVCODE;
+            
+            private global::System.Data.DataColumn columnREVIEWER;
+            
+            private global::System.Data.DataColumn columnINVCODE;
+            
+            private global::System.Data.DataColumn columnOPERDATE;
+            
+            private global::System.Data.DataColumn columnREVDATE;
+            
+            private global::System.Data.DataColumn columnRECORDSTS;
+            
+            private global::System.Data.DataColumn columnINVNAME;
+            
+            private global::System.Data.DataColumn columnINVATTR;
+            
+            private global::System.Data.DataColumn columnSAFECODE;
+            
+            private global::System.Data.DataColumn columnSAFENAME;
+            
+            private global::System.Data.DataColumn columnFERNO;
+            
+            private global::System.Data.DataColumn columnAUTHDATE;
+            
+            private global::System.Data.DataColumn columnAUTHNO;
+            
+            private Fdi007aRowChangeEventHandler cv;
+            
+            private Fdi007aRowChangeEventHandler cw;
+            
+            private Fdi007aRowChangeEventHandler cx;
+            
+            private Fdi007aRowChangeEventHandler cy;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi007aDataTable() {
+                this.TableName = "Fdi007a";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi007aDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi007aDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENCODEColumn {
+                get {
+                    return this.columnENCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENNAMEColumn {
+                get {
+                    return this.columnENNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVMODEColumn {
+                get {
+                    return this.columnINVMODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RCQTYColumn {
+                get {
+                    return this.columnRCQTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FRCAMTColumn {
+                get {
+                    return this.columnFRCAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RCQTYUSDColumn {
+                get {
+                    return this.columnRCQTYUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FRCAMTUSDColumn {
+                get {
+                    return this.columnFRCAMTUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERDATEColumn {
+                get {
+                    return this.columnFERDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERCODEColumn {
+                get {
+                    return this.columnOPERCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERATORColumn {
+                get {
+                    return this.columnOPERATOR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVCODEColumn {
+                get {
+                    return this.columnREVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVIEWERColumn {
+                get {
+                    return this.columnREVIEWER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVCODEColumn {
+                get {
+                    return this.columnINVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERDATEColumn {
+                get {
+                    return this.columnOPERDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVDATEColumn {
+                get {
+                    return this.columnREVDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RECORDSTSColumn {
+                get {
+                    return this.columnRECORDSTS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVNAMEColumn {
+                get {
+                    return this.columnINVNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVATTRColumn {
+                get {
+                    return this.columnINVATTR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFECODEColumn {
+                get {
+                    return this.columnSAFECODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAMEColumn {
+                get {
+                    return this.columnSAFENAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERNOColumn {
+                get {
+                    return this.columnFERNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AUTHDATEColumn {
+                get {
+                    return this.columnAUTHDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AUTHNOColumn {
+                get {
+                    return this.columnAUTHNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi007aRow this[int index] {
+                get {
+                    return ((Fdi007aRow)(this.Rows[index]));
+                }
+            }
+            
+            public event Fdi007aRowChangeEventHandler Fdi007aRowChanging {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.cv = ((Fdi007aRowChangeEventHandler)(global::System.Delegate.Combine(this.cv, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.cv = ((Fdi007aRowChangeEventHandler)(global::System.Delegate.Remove(this.cv, value)));
+                }
+            }
+            
+            public event Fdi007aRowChangeEventHandler Fdi007aRowChanged {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.cw = ((Fdi007aRowChangeEventHandler)(global::System.Delegate.Combine(this.cw, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.cw = ((Fdi007aRowChangeEventHandler)(global::System.Delegate.Remove(this.cw, value)));
+                }
+            }
+            
+            public event Fdi007aRowChangeEventHandler Fdi007aRowDeleting {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.cx = ((Fdi007aRowChangeEventHandler)(global::System.Delegate.Combine(this.cx, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.cx = ((Fdi007aRowChangeEventHandler)(global::System.Delegate.Remove(this.cx, value)));
+                }
+            }
+            
+            public event Fdi007aRowChangeEventHandler Fdi007aRowDeleted {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.cy = ((Fdi007aRowChangeEventHandler)(global::System.Delegate.Combine(this.cy, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.cy = ((Fdi007aRowChangeEventHandler)(global::System.Delegate.Remove(this.cy, value)));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi007aRow(Fdi007aRow row) {
+                this.Rows.Add(row);
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Fdi007aRow AddFdi007aRow(string ENCODE, string ENNAME, string INVMODE, double RCQTY, double FRCAMT, double RCQTYUSD, double FRCAMTUSD, System.DateTime FERDATE, string OPERCODE, string OPERATOR, string REVCODE, string REVIEWER, string INVCODE, System.DateTime OPERDATE, System.DateTime REVDATE, string RECORDSTS, string INVNAME, string INVATTR, string SAFECODE, string SAFENAME, int FERNO, System.DateTime AUTHDATE, string AUTHNO) {
