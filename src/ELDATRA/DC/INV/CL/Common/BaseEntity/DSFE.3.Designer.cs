@@ -5,8 +5,448 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DSFE : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi011DataTable: global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columnENCOD;
+            
+            private global::System.Data.DataColumn columnENNAME;
+            
+            private global::System.Data.DataColumn columnSAFECODE;
+            
+            private global::System.Data.DataColumn columnSAFENAME;
+            
+            private global::System.Data.DataColumn columnFERNO;
+            
+            private global::System.Data.DataColumn columnAUTHDATE;
+            
+            private global::System.Data.DataColumn columnAUTHNO;
+            
+            private global::System.Data.DataColumn columnTSQTY;
+            
+            private global::System.Data.DataColumn columnTSAMT;
+            
+            private global::System.Data.DataColumn columnTSQTYUSD;
+            
+            private global::System.Data.DataColumn columnTSAMTUSD;
+            
+            private global::System.Data.DataColumn columnOPERCODE;
+            
+            private global::System.Data.DataColumn columnINVCODE1;
+            
+            private global::System.Data.DataColumn columnOPERATOR;
+            
+            private global::System.Data.DataColumn columnREVCODE;
+            
+            private global::System.Data.DataColumn columnREVIEWER;
+            
+            private global::System.Data.DataColumn columnOPERDATE;
+            
+            private global::System.Data.DataColumn columnREVDATE;
+            
+            private global::System.Data.DataColumn columnRECORDSTS;
+            
+            private global::System.Data.DataColumn columnINVNAME1;
+            
+            private global::System.Data.DataColumn columnINVATTR1;
+            
+            private global::System.Data.DataColumn columnSAFECODE1;
+            
+            private global::System.Data.DataColumn columnSAFENAME1;
+            
+            private global::System.Data.DataColumn columnINVCODE;
+            
+            private global::System.Data.DataColumn columnINVNAME;
+            
+            private global::System.Data.DataColumn columnINVATTR;
+            
+            private Fdi011RowChangeEventHandler dv;
+            
+            private Fdi011RowChangeEventHandler dw;
+            
+            private Fdi011RowChangeEventHandler dx;
+            
+            private Fdi011RowChangeEventHandler dy;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi011DataTable() {
+                this.TableName = "Fdi011";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi011DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi011DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENCODColumn {
+                get {
+                    return this.columnENCOD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENNAMEColumn {
+                get {
+                    return this.columnENNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFECODEColumn {
+                get {
+                    return this.columnSAFECODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAMEColumn {
+                get {
+                    return this.columnSAFENAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERNOColumn {
+                get {
+                    return this.columnFERNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AUTHDATEColumn {
+                get {
+                    return this.columnAUTHDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AUTHNOColumn {
+                get {
+                    return this.columnAUTHNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TSQTYColumn {
+                get {
+                    return this.columnTSQTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TSAMTColumn {
+                get {
+                    return this.columnTSAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TSQTYUSDColumn {
+                get {
+                    return this.columnTSQTYUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TSAMTUSDColumn {
+                get {
+                    return this.columnTSAMTUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERCODEColumn {
+                get {
+                    return this.columnOPERCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVCODE1Column {
+                get {
+                    return this.columnINVCODE1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERATORColumn {
+                get {
+                    return this.columnOPERATOR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVCODEColumn {
+                get {
+                    return this.columnREVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVIEWERColumn {
+                get {
+                    return this.columnREVIEWER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERDATEColumn {
+                get {
+                    return this.columnOPERDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVDATEColumn {
+                get {
+                    return this.columnREVDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RECORDSTSColumn {
+                get {
+                    return this.columnRECORDSTS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVNAME1Column {
+                get {
+                    return this.columnINVNAME1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVATTR1Column {
+                get {
+                    return this.columnINVATTR1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFECODE1Column {
+                get {
+                    return this.columnSAFECODE1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAME1Column {
+                get {
+                    return this.columnSAFENAME1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVCODEColumn {
+                get {
+                    return this.columnINVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVNAMEColumn {
+                get {
+                    return this.columnINVNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVATTRColumn {
+                get {
+                    return this.columnINVATTR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi011Row this[int index] {
+                get {
+                    return ((Fdi011Row)(this.Rows[index]));
+                }
+            }
+            
+            public event Fdi011RowChangeEventHandler Fdi011RowChanging {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.dv = ((Fdi011RowChangeEventHandler)(global::System.Delegate.Combine(this.dv, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.dv = ((Fdi011RowChangeEventHandler)(global::System.Delegate.Remove(this.dv, value)));
+                }
+            }
+            
+            public event Fdi011RowChangeEventHandler Fdi011RowChanged {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.dw = ((Fdi011RowChangeEventHandler)(global::System.Delegate.Combine(this.dw, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.dw = ((Fdi011RowChangeEventHandler)(global::System.Delegate.Remove(this.dw, value)));
+                }
+            }
+            
+            public event Fdi011RowChangeEventHandler Fdi011RowDeleting {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.dx = ((Fdi011RowChangeEventHandler)(global::System.Delegate.Combine(this.dx, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.dx = ((Fdi011RowChangeEventHandler)(global::System.Delegate.Remove(this.dx, value)));
+                }
+            }
+            
+            public event Fdi011RowChangeEventHandler Fdi011RowDeleted {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.dy = ((Fdi011RowChangeEventHandler)(global::System.Delegate.Combine(this.dy, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.dy = ((Fdi011RowChangeEventHandler)(global::System.Delegate.Remove(this.dy, value)));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi011Row(Fdi011Row row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi011Row AddFdi011Row(string ENCOD, string ENNAME, string SAFECODE, string SAFENAME, int FERNO, System.DateTime AUTHDATE, string AUTHNO, double TSQTY, double TSAMT, double TSQTYUSD, double TSAMTUSD, string OPERCODE, string INVCODE1, string OPERATOR, string REVCODE, string REVIEWER, System.DateTime OPERDATE, System.DateTime REVDATE, string RECORDSTS, string INVNAME1, string INVATTR1, string SAFECODE1, string SAFENAME1, string INVCODE, string INVNAME, string INVATTR) {
+                Fdi011Row rowFdi011Row = ((Fdi011Row)(this.NewRow()));
+                rowFdi011Row.ItemArray = new object[] {
+                        ENCOD,
+                        ENNAME,
+                        SAFECODE,
+                        SAFENAME,
+                        FERNO,
+                        AUTHDATE,
+                        AUTHNO,
+                        TSQTY,
+                        TSAMT,
+                        TSQTYUSD,
+                        TSAMTUSD,
+                        OPERCODE,
+                        INVCODE1,
+                        OPERATOR,
+                        REVCODE,
+                        REVIEWER,
+                        OPERDATE,
+                        REVDATE,
+                        RECORDSTS,
+                        INVNAME1,
+                        INVATTR1,
+                        SAFECODE1,
+                        SAFENAME1,
+                        INVCODE,
+                        INVNAME,
+                        INVATTR};
+                this.Rows.Add(rowFdi011Row);
+                return rowFdi011Row;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi011Row FindByENCODFERNOINVCODE1INVCODE(string ENCOD, int FERNO, string INVCODE1, string INVCODE) {
+                return ((Fdi011Row)(this.Rows.Find(new object[] {
+                            ENCOD,
+                            FERNO,
+                            INVCODE1,
+                            INVCODE})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi011DataTable cln = ((Fdi011DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi011DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnENCOD = base.Columns["ENCOD"];
+                this.columnENNAME = base.Columns["ENNAME"];
+                this.columnSAFECODE = base.Columns["SAFECODE"];
+                this.columnSAFENAME = base.Columns["SAFENAME"];
+                this.columnFERNO = base.Columns["FERNO"];
+                this.columnAUTHDATE = base.Columns["AUTHDATE"];
+                this.columnAUTHNO = base.Columns["AUTHNO"];
+                this.columnTSQTY = base.Columns["TSQTY"];
+                this.columnTSAMT = base.Columns["TSAMT"];
+                this.columnTSQTYUSD = base.Columns["TSQTYUSD"];
+                this.columnTSAMTUSD = base.Columns["TSAMTUSD"];
+                this.columnOPERCODE = base.Columns["OPERCODE"];
+                this.columnINVCODE1 = base.Columns["INVCODE1"];
+                this.columnOPERATOR = base.Columns["OPERATOR"];
+                this.columnREVCODE = base.Columns["REVCODE"];
+                this.columnREVIEWER = base.Columns["REVIEWER"];
+                this.columnOPERDATE = base.Columns["OPERDATE"];
+                this.columnREVDATE = base.Columns["REVDATE"];
+                this.columnRECORDSTS = base.Columns["RECORDSTS"];
+                this.columnINVNAME1 = base.Columns["INVNAME1"];
+                this.columnINVATTR1 = base.Columns["INVATTR1"];
+                this.columnSAFECODE1 = base.Columns["SAFECODE1"];
+                this.columnSAFENAME1 = base.Columns["SAFENAME1"];
+                this.columnINVCODE = base.Columns["INVCODE"];
+                this.columnINVNAME = base.Columns["INVNAME"];
+                this.columnINVATTR = base.Columns["INVATTR"];
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnENCOD = new global::System.Data.DataColumn("ENCOD", typeof(string), null, global::System.Data.MappingType.Element);
