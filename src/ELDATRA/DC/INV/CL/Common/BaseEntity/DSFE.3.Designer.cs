@@ -1055,6 +1055,165 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
                 this.columnFINVNAME = base.Columns["FINVNAME"];
                 this.columnINVATTR = base.Columns["INVATTR"];
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnENCOD = new global::System.Data.DataColumn("ENCOD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENCOD);
+                this.columnENNAME = new global::System.Data.DataColumn("ENNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENNAME);
+                this.columnCTRCODE = new global::System.Data.DataColumn("CTRCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCTRCODE);
+                this.columnCTRNAME = new global::System.Data.DataColumn("CTRNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCTRNAME);
+                this.columnFERNO = new global::System.Data.DataColumn("FERNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFERNO);
+                this.columnAUTHDATE = new global::System.Data.DataColumn("AUTHDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUTHDATE);
+                this.columnAUTHNO = new global::System.Data.DataColumn("AUTHNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUTHNO);
+                this.columnTSQTY = new global::System.Data.DataColumn("TSQTY", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTSQTY);
+                this.columnTSAMT = new global::System.Data.DataColumn("TSAMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTSAMT);
+                this.columnOPERCODE = new global::System.Data.DataColumn("OPERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERCODE);
+                this.columnOPERATOR = new global::System.Data.DataColumn("OPERATOR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERATOR);
+                this.columnREVCODE = new global::System.Data.DataColumn("REVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVCODE);
+                this.columnFINVCODE1 = new global::System.Data.DataColumn("FINVCODE1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVCODE1);
+                this.columnREVIEWER = new global::System.Data.DataColumn("REVIEWER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVIEWER);
+                this.columnOPERDATE = new global::System.Data.DataColumn("OPERDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPERDATE);
+                this.columnREVDATE = new global::System.Data.DataColumn("REVDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREVDATE);
+                this.columnRECORDSTS = new global::System.Data.DataColumn("RECORDSTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRECORDSTS);
+                this.columnTSQTYUSD = new global::System.Data.DataColumn("TSQTYUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTSQTYUSD);
+                this.columnTSAMTUSD = new global::System.Data.DataColumn("TSAMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTSAMTUSD);
+                this.columnFINVNAME1 = new global::System.Data.DataColumn("FINVNAME1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVNAME1);
+                this.columnINVATTR1 = new global::System.Data.DataColumn("INVATTR1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVATTR1);
+                this.columnCTRCODE1 = new global::System.Data.DataColumn("CTRCODE1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCTRCODE1);
+                this.columnCTRNAME1 = new global::System.Data.DataColumn("CTRNAME1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCTRNAME1);
+                this.columnFINVCODE = new global::System.Data.DataColumn("FINVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVCODE);
+                this.columnFINVNAME = new global::System.Data.DataColumn("FINVNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVNAME);
+                this.columnINVATTR = new global::System.Data.DataColumn("INVATTR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVATTR);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnENCOD,
+                                this.columnFERNO,
+                                this.columnFINVCODE1,
+                                this.columnFINVCODE}, true));
+                this.columnENCOD.AllowDBNull = false;
+                this.columnENNAME.AllowDBNull = false;
+                this.columnCTRCODE.AllowDBNull = false;
+                this.columnCTRNAME.AllowDBNull = false;
+                this.columnFERNO.AllowDBNull = false;
+                this.columnOPERCODE.AllowDBNull = false;
+                this.columnOPERATOR.AllowDBNull = false;
+                this.columnFINVCODE1.AllowDBNull = false;
+                this.columnOPERDATE.AllowDBNull = false;
+                this.columnRECORDSTS.AllowDBNull = false;
+                this.columnFINVNAME1.AllowDBNull = false;
+                this.columnINVATTR1.AllowDBNull = false;
+                this.columnCTRCODE1.AllowDBNull = false;
+                this.columnCTRNAME1.AllowDBNull = false;
+                this.columnFINVCODE.AllowDBNull = false;
+                this.columnFINVNAME.AllowDBNull = false;
+                this.columnINVATTR.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi012Row NewFdi012Row() {
+                return ((Fdi012Row)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Fdi012Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Fdi012Row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Fdi012RowChangedEvent != null)) {
+                    this.Fdi012RowChangedEvent(this, new Fdi012RowChangeEvent(((Fdi012Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.Fdi012RowChangingEvent != null)) {
+                    this.Fdi012RowChangingEvent(this, new Fdi012RowChangeEvent(((Fdi012Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Fdi012RowDeletedEvent != null)) {
+                    this.Fdi012RowDeletedEvent(this, new Fdi012RowChangeEvent(((Fdi012Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Fdi012RowDeletingEvent != null)) {
+                    this.Fdi012RowDeletingEvent(this, new Fdi012RowChangeEvent(((Fdi012Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveFdi012Row(Fdi012Row row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DSFE ds = new DSFE();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Fdi012DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
         }
     }
 }
