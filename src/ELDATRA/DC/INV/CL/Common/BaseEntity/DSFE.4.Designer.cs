@@ -9,7 +9,521 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi013DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnENCODE;
+            
+            private global::System.Data.DataColumn columnENNAME;
+            
+            private global::System.Data.DataColumn columnINVATTR;
+            
+            private global::System.Data.DataColumn columnSAFECODE;
+            
+            private global::System.Data.DataColumn columnSAFENAME;
+            
+            private global::System.Data.DataColumn columnAUTHDATE;
+            
+            private global::System.Data.DataColumn columnAUTHNO;
+            
+            private global::System.Data.DataColumn columnTSQTY;
+            
+            private global::System.Data.DataColumn columnTSAMT;
+            
+            private global::System.Data.DataColumn columnHANDLEPLAN;
+            
+            private global::System.Data.DataColumn columnFERDATE;
+            
+            private global::System.Data.DataColumn columnSEQNO;
+            
+            private global::System.Data.DataColumn columnFINVCODE;
+            
+            private global::System.Data.DataColumn columnACCCOAMT;
+            
+            private global::System.Data.DataColumn columnACCREINVAMT;
+            
+            private global::System.Data.DataColumn columnOPERCODE;
+            
+            private global::System.Data.DataColumn columnOPERATOR;
+            
+            private global::System.Data.DataColumn columnREVCODE;
+            
+            private global::System.Data.DataColumn columnREVIEWER;
+            
+            private global::System.Data.DataColumn columnOPERDATE;
+            
+            private global::System.Data.DataColumn columnREVDATE;
+            
+            private global::System.Data.DataColumn columnRECORDSTS;
+            
+            private global::System.Data.DataColumn columnTSQTYUSD;
+            
+            private global::System.Data.DataColumn columnFINVNAME;
+            
+            private global::System.Data.DataColumn columnTSAMTUSD;
+            
+            private global::System.Data.DataColumn columnACCCOAMTUSD;
+            
+            private global::System.Data.DataColumn columnACCREINVAMTUSD;
+            
+            private global::System.Data.DataColumn columnFINVATTR;
+            
+            private global::System.Data.DataColumn columnCTRCODE;
+            
+            private global::System.Data.DataColumn columnCTRNAME;
+            
+            private global::System.Data.DataColumn columnFERNO;
+            
+            private global::System.Data.DataColumn columnINVCODE;
+            
+            private global::System.Data.DataColumn columnINVNAME;
+            
+            private Fdi013RowChangeEventHandler ed;
+            
+            private Fdi013RowChangeEventHandler ee;
+            
+            private Fdi013RowChangeEventHandler ef;
+            
+            private Fdi013RowChangeEventHandler eg;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi013DataTable() {
+                this.TableName = "Fdi013";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi013DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi013DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENCODEColumn {
+                get {
+                    return this.columnENCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENNAMEColumn {
+                get {
+                    return this.columnENNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVATTRColumn {
+                get {
+                    return this.columnINVATTR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFECODEColumn {
+                get {
+                    return this.columnSAFECODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAFENAMEColumn {
+                get {
+                    return this.columnSAFENAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AUTHDATEColumn {
+                get {
+                    return this.columnAUTHDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AUTHNOColumn {
+                get {
+                    return this.columnAUTHNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TSQTYColumn {
+                get {
+                    return this.columnTSQTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TSAMTColumn {
+                get {
+                    return this.columnTSAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HANDLEPLANColumn {
+                get {
+                    return this.columnHANDLEPLAN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERDATEColumn {
+                get {
+                    return this.columnFERDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEQNOColumn {
+                get {
+                    return this.columnSEQNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FINVCODEColumn {
+                get {
+                    return this.columnFINVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCCOAMTColumn {
+                get {
+                    return this.columnACCCOAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCREINVAMTColumn {
+                get {
+                    return this.columnACCREINVAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERCODEColumn {
+                get {
+                    return this.columnOPERCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERATORColumn {
+                get {
+                    return this.columnOPERATOR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVCODEColumn {
+                get {
+                    return this.columnREVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVIEWERColumn {
+                get {
+                    return this.columnREVIEWER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERDATEColumn {
+                get {
+                    return this.columnOPERDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVDATEColumn {
+                get {
+                    return this.columnREVDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RECORDSTSColumn {
+                get {
+                    return this.columnRECORDSTS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TSQTYUSDColumn {
+                get {
+                    return this.columnTSQTYUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FINVNAMEColumn {
+                get {
+                    return this.columnFINVNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TSAMTUSDColumn {
+                get {
+                    return this.columnTSAMTUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCCOAMTUSDColumn {
+                get {
+                    return this.columnACCCOAMTUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCREINVAMTUSDColumn {
+                get {
+                    return this.columnACCREINVAMTUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FINVATTRColumn {
+                get {
+                    return this.columnFINVATTR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CTRCODEColumn {
+                get {
+                    return this.columnCTRCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CTRNAMEColumn {
+                get {
+                    return this.columnCTRNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERNOColumn {
+                get {
+                    return this.columnFERNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVCODEColumn {
+                get {
+                    return this.columnINVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INVNAMEColumn {
+                get {
+                    return this.columnINVNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi013Row this[int index] {
+                get {
+                    return ((Fdi013Row)(this.Rows[index]));
+                }
+            }
+            
+            public event Fdi013RowChangeEventHandler Fdi013RowChanging {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ed = ((Fdi013RowChangeEventHandler)(global::System.Delegate.Combine(this.ed, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ed = ((Fdi013RowChangeEventHandler)(global::System.Delegate.Remove(this.ed, value)));
+                }
+            }
+            
+            public event Fdi013RowChangeEventHandler Fdi013RowChanged {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ee = ((Fdi013RowChangeEventHandler)(global::System.Delegate.Combine(this.ee, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ee = ((Fdi013RowChangeEventHandler)(global::System.Delegate.Remove(this.ee, value)));
+                }
+            }
+            
+            public event Fdi013RowChangeEventHandler Fdi013RowDeleting {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ef = ((Fdi013RowChangeEventHandler)(global::System.Delegate.Combine(this.ef, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ef = ((Fdi013RowChangeEventHandler)(global::System.Delegate.Remove(this.ef, value)));
+                }
+            }
+            
+            public event Fdi013RowChangeEventHandler Fdi013RowDeleted {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.eg = ((Fdi013RowChangeEventHandler)(global::System.Delegate.Combine(this.eg, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.eg = ((Fdi013RowChangeEventHandler)(global::System.Delegate.Remove(this.eg, value)));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi013Row(Fdi013Row row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi013Row AddFdi013Row(string ENCODE, string ENNAME, string INVATTR, string SAFECODE, string SAFENAME, System.DateTime AUTHDATE, string AUTHNO, double TSQTY, double TSAMT, string HANDLEPLAN, System.DateTime FERDATE, int SEQNO, string FINVCODE, double ACCCOAMT, double ACCREINVAMT, string OPERCODE, string OPERATOR, string REVCODE, string REVIEWER, System.DateTime OPERDATE, System.DateTime REVDATE, string RECORDSTS, double TSQTYUSD, string FINVNAME, double TSAMTUSD, double ACCCOAMTUSD, double ACCREINVAMTUSD, string FINVATTR, string CTRCODE, string CTRNAME, int FERNO, string INVCODE, string INVNAME) {
+                Fdi013Row rowFdi013Row = ((Fdi013Row)(this.NewRow()));
+                rowFdi013Row.ItemArray = new object[] {
+                        ENCODE,
+                        ENNAME,
+                        INVATTR,
+                        SAFECODE,
+                        SAFENAME,
+                        AUTHDATE,
+                        AUTHNO,
+                        TSQTY,
+                        TSAMT,
+                        HANDLEPLAN,
+                        FERDATE,
+                        SEQNO,
+                        FINVCODE,
+                        ACCCOAMT,
+                        ACCREINVAMT,
+                        OPERCODE,
+                        OPERATOR,
+                        REVCODE,
+                        REVIEWER,
+                        OPERDATE,
+                        REVDATE,
+                        RECORDSTS,
+                        TSQTYUSD,
+                        FINVNAME,
+                        TSAMTUSD,
+                        ACCCOAMTUSD,
+                        ACCREINVAMTUSD,
+                        FINVATTR,
+                        CTRCODE,
+                        CTRNAME,
+                        FERNO,
+                        INVCODE,
+                        INVNAME};
+                this.Rows.Add(rowFdi013Row);
+                return rowFdi013Row;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi013Row FindByENCODEFINVCODEFERNOINVCODE(string ENCODE, string FINVCODE, int FERNO, string INVCODE) {
+                return ((Fdi013Row)(this.Rows.Find(new object[] {
+                            ENCODE,
+                            FINVCODE,
+                            FERNO,
+                            INVCODE})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi013DataTable cln = ((Fdi013DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi013DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnENCODE = base.Columns["ENCODE"];
+                this.columnENNAME = base.Columns["ENNAME"];
+                this.columnINVATTR = base.Columns["INVATTR"];
+                this.columnSAFECODE = base.Columns["SAFECODE"];
+                this.columnSAFENAME = base.Columns["SAFENAME"];
+                this.columnAUTHDATE = base.Columns["AUTHDATE"];
+                this.columnAUTHNO = base.Columns["AUTHNO"];
+                this.columnTSQTY = base.Columns["TSQTY"];
+                this.columnTSAMT = base.Columns["TSAMT"];
+                this.columnHANDLEPLAN = base.Columns["HANDLEPLAN"];
+                this.columnFERDATE = base.Columns["FERDATE"];
+                this.columnSEQNO = base.Columns["SEQNO"];
+                this.columnFINVCODE = base.Columns["FINVCODE"];
+                this.columnACCCOAMT = base.Columns["ACCCOAMT"];
+                this.columnACCREINVAMT = base.Columns["ACCREINVAMT"];
+                this.columnOPERCODE = base.Columns["OPERCODE"];
+                this.columnOPERATOR = base.Columns["OPERATOR"];
+                this.columnREVCODE = base.Columns["REVCODE"];
+                this.columnREVIEWER = base.Columns["REVIEWER"];
+                this.columnOPERDATE = base.Columns["OPERDATE"];
+                this.columnREVDATE = base.Columns["REVDATE"];
+                this.columnRECORDSTS = base.Columns["RECORDSTS"];
+                this.columnTSQTYUSD = base.Columns["TSQTYUSD"];
+                this.columnFINVNAME = base.Columns["FINVNAME"];
+                this.columnTSAMTUSD = base.Columns["TSAMTUSD"];
+                this.columnACCCOAMTUSD = base.Columns["ACCCOAMTUSD"];
+                this.columnACCREINVAMTUSD = base.Columns["ACCREINVAMTUSD"];
+                this.columnFINVATTR = base.Columns["FINVATTR"];
+                this.columnCTRCODE = base.Columns["CTRCODE"];
+                this.columnCTRNAME = base.Columns["CTRNAME"];
+                this.columnFERNO = base.Columns["FERNO"];
+                this.columnINVCODE = base.Columns["INVCODE"];
+                this.columnINVNAME = base.Columns["INVNAME"];
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
