@@ -259,6 +259,243 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             }
             
             public event Fdi015RowChangeEventHandler Fdi015RowChanging;
+            
+            public event Fdi015RowChangeEventHandler Fdi015RowChanged;
+            
+            public event Fdi015RowChangeEventHandler Fdi015RowDeleting;
+            
+            public event Fdi015RowChangeEventHandler Fdi015RowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi015Row(Fdi015Row row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi015Row AddFdi015Row(string ENCODE, string ENNAME, double RSAMT, double ACCCOAMT, double ACCREINVAMT, int SEQNO, double REMITAMT, string REFNO1, string REFNO2, double REINVAMT, string VPFNO, System.DateTime ACTDATE, string FINVCODE, double REMITAMTUSD, double REINVAMTUSD, string FINVNAME, string FINVATTR, string CTRCODE, string CTRNAME, int FERNO, System.DateTime AUTHDATE, double RSQTY) {
+                Fdi015Row rowFdi015Row = ((Fdi015Row)(this.NewRow()));
+                rowFdi015Row.ItemArray = new object[] {
+                        ENCODE,
+                        ENNAME,
+                        RSAMT,
+                        ACCCOAMT,
+                        ACCREINVAMT,
+                        SEQNO,
+                        REMITAMT,
+                        REFNO1,
+                        REFNO2,
+                        REINVAMT,
+                        VPFNO,
+                        ACTDATE,
+                        FINVCODE,
+                        REMITAMTUSD,
+                        REINVAMTUSD,
+                        FINVNAME,
+                        FINVATTR,
+                        CTRCODE,
+                        CTRNAME,
+                        FERNO,
+                        AUTHDATE,
+                        RSQTY};
+                this.Rows.Add(rowFdi015Row);
+                return rowFdi015Row;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi015Row FindByENCODESEQNOFINVCODEFERNO(string ENCODE, int SEQNO, string FINVCODE, int FERNO) {
+                return ((Fdi015Row)(this.Rows.Find(new object[] {
+                            ENCODE,
+                            SEQNO,
+                            FINVCODE,
+                            FERNO})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi015DataTable cln = ((Fdi015DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi015DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnENCODE = base.Columns["ENCODE"];
+                this.columnENNAME = base.Columns["ENNAME"];
+                this.columnRSAMT = base.Columns["RSAMT"];
+                this.columnACCCOAMT = base.Columns["ACCCOAMT"];
+                this.columnACCREINVAMT = base.Columns["ACCREINVAMT"];
+                this.columnSEQNO = base.Columns["SEQNO"];
+                this.columnREMITAMT = base.Columns["REMITAMT"];
+                this.columnREFNO1 = base.Columns["REFNO1"];
+                this.columnREFNO2 = base.Columns["REFNO2"];
+                this.columnREINVAMT = base.Columns["REINVAMT"];
+                this.columnVPFNO = base.Columns["VPFNO"];
+                this.columnACTDATE = base.Columns["ACTDATE"];
+                this.columnFINVCODE = base.Columns["FINVCODE"];
+                this.columnREMITAMTUSD = base.Columns["REMITAMTUSD"];
+                this.columnREINVAMTUSD = base.Columns["REINVAMTUSD"];
+                this.columnFINVNAME = base.Columns["FINVNAME"];
+                this.columnFINVATTR = base.Columns["FINVATTR"];
+                this.columnCTRCODE = base.Columns["CTRCODE"];
+                this.columnCTRNAME = base.Columns["CTRNAME"];
+                this.columnFERNO = base.Columns["FERNO"];
+                this.columnAUTHDATE = base.Columns["AUTHDATE"];
+                this.columnRSQTY = base.Columns["RSQTY"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnENCODE = new global::System.Data.DataColumn("ENCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENCODE);
+                this.columnENNAME = new global::System.Data.DataColumn("ENNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENNAME);
+                this.columnRSAMT = new global::System.Data.DataColumn("RSAMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRSAMT);
+                this.columnACCCOAMT = new global::System.Data.DataColumn("ACCCOAMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACCCOAMT);
+                this.columnACCREINVAMT = new global::System.Data.DataColumn("ACCREINVAMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACCREINVAMT);
+                this.columnSEQNO = new global::System.Data.DataColumn("SEQNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQNO);
+                this.columnREMITAMT = new global::System.Data.DataColumn("REMITAMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREMITAMT);
+                this.columnREFNO1 = new global::System.Data.DataColumn("REFNO1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREFNO1);
+                this.columnREFNO2 = new global::System.Data.DataColumn("REFNO2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREFNO2);
+                this.columnREINVAMT = new global::System.Data.DataColumn("REINVAMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREINVAMT);
+                this.columnVPFNO = new global::System.Data.DataColumn("VPFNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVPFNO);
+                this.columnACTDATE = new global::System.Data.DataColumn("ACTDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACTDATE);
+                this.columnFINVCODE = new global::System.Data.DataColumn("FINVCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVCODE);
+                this.columnREMITAMTUSD = new global::System.Data.DataColumn("REMITAMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREMITAMTUSD);
+                this.columnREINVAMTUSD = new global::System.Data.DataColumn("REINVAMTUSD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREINVAMTUSD);
+                this.columnFINVNAME = new global::System.Data.DataColumn("FINVNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVNAME);
+                this.columnFINVATTR = new global::System.Data.DataColumn("FINVATTR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINVATTR);
+                this.columnCTRCODE = new global::System.Data.DataColumn("CTRCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCTRCODE);
+                this.columnCTRNAME = new global::System.Data.DataColumn("CTRNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCTRNAME);
+                this.columnFERNO = new global::System.Data.DataColumn("FERNO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFERNO);
+                this.columnAUTHDATE = new global::System.Data.DataColumn("AUTHDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUTHDATE);
+                this.columnRSQTY = new global::System.Data.DataColumn("RSQTY", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRSQTY);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnENCODE,
+                                this.columnSEQNO,
+                                this.columnFINVCODE,
+                                this.columnFERNO}, true));
+                this.columnENCODE.AllowDBNull = false;
+                this.columnENNAME.AllowDBNull = false;
+                this.columnSEQNO.AllowDBNull = false;
+                this.columnACTDATE.AllowDBNull = false;
+                this.columnFINVCODE.AllowDBNull = false;
+                this.columnFINVNAME.AllowDBNull = false;
+                this.columnFINVATTR.AllowDBNull = false;
+                this.columnCTRCODE.AllowDBNull = false;
+                this.columnCTRNAME.AllowDBNull = false;
+                this.columnFERNO.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi015Row NewFdi015Row() {
+                return ((Fdi015Row)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Fdi015Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Fdi015Row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Fdi015RowChanged != null)) {
+                    this.Fdi015RowChanged(this, new Fdi015RowChangeEvent(((Fdi015Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.Fdi015RowChanging != null)) {
+                    this.Fdi015RowChanging(this, new Fdi015RowChangeEvent(((Fdi015Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Fdi015RowDeleted != null)) {
+                    this.Fdi015RowDeleted(this, new Fdi015RowChangeEvent(((Fdi015Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Fdi015RowDeleting != null)) {
+                    this.Fdi015RowDeleting(this, new Fdi015RowChangeEvent(((Fdi015Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveFdi015Row(Fdi015Row row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DSFE ds = new DSFE();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Fdi015DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
         }
         
         /// <summary>
