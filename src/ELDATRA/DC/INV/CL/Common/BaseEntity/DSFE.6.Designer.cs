@@ -8,7 +8,436 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
     ///</summary>
     public partial class DSFE : global::System.Data.DataSet {
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi016DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnENCODE;
+            
+            private global::System.Data.DataColumn columnENNAME;
+            
+            private global::System.Data.DataColumn columnRSQTY;
+            
+            private global::System.Data.DataColumn columnRSAMT;
+            
+            private global::System.Data.DataColumn columnAPPVCDATE;
+            
+            private global::System.Data.DataColumn columnFCFEDATE;
+            
+            private global::System.Data.DataColumn columnARDATE;
+            
+            private global::System.Data.DataColumn columnARFILENO;
+            
+            private global::System.Data.DataColumn columnOPERCODE;
+            
+            private global::System.Data.DataColumn columnOPERATOR;
+            
+            private global::System.Data.DataColumn columnREVCODE;
+            
+            private global::System.Data.DataColumn columnREVIEWER;
+            
+            private global::System.Data.DataColumn columnFINVCODE;
+            
+            private global::System.Data.DataColumn columnOPERDATE;
+            
+            private global::System.Data.DataColumn columnREVDATE;
+            
+            private global::System.Data.DataColumn columnRECORDSTS;
+            
+            private global::System.Data.DataColumn columnRSQTYUSD;
+            
+            private global::System.Data.DataColumn columnRSAMTUSD;
+            
+            private global::System.Data.DataColumn columnFINVNAME;
+            
+            private global::System.Data.DataColumn columnFINVATTR;
+            
+            private global::System.Data.DataColumn columnCTRCODE;
+            
+            private global::System.Data.DataColumn columnCTRNAME;
+            
+            private global::System.Data.DataColumn columnFCFERID;
+            
+            private global::System.Data.DataColumn columnFCFERNO;
+            
+            private global::System.Data.DataColumn columnFERNO;
+            
+            private Fdi016RowChangeEventHandler ep;
+            
+            private Fdi016RowChangeEventHandler eq;
+            
+            private Fdi016RowChangeEventHandler er;
+            
+            private Fdi016RowChangeEventHandler es;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi016DataTable() {
+                this.TableName = "Fdi016";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Fdi016DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Fdi016DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENCODEColumn {
+                get {
+                    return this.columnENCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENNAMEColumn {
+                get {
+                    return this.columnENNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RSQTYColumn {
+                get {
+                    return this.columnRSQTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RSAMTColumn {
+                get {
+                    return this.columnRSAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPVCDATEColumn {
+                get {
+                    return this.columnAPPVCDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FCFEDATEColumn {
+                get {
+                    return this.columnFCFEDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ARDATEColumn {
+                get {
+                    return this.columnARDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ARFILENOColumn {
+                get {
+                    return this.columnARFILENO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERCODEColumn {
+                get {
+                    return this.columnOPERCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERATORColumn {
+                get {
+                    return this.columnOPERATOR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVCODEColumn {
+                get {
+                    return this.columnREVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVIEWERColumn {
+                get {
+                    return this.columnREVIEWER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FINVCODEColumn {
+                get {
+                    return this.columnFINVCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERDATEColumn {
+                get {
+                    return this.columnOPERDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REVDATEColumn {
+                get {
+                    return this.columnREVDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RECORDSTSColumn {
+                get {
+                    return this.columnRECORDSTS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RSQTYUSDColumn {
+                get {
+                    return this.columnRSQTYUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RSAMTUSDColumn {
+                get {
+                    return this.columnRSAMTUSD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FINVNAMEColumn {
+                get {
+                    return this.columnFINVNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FINVATTRColumn {
+                get {
+                    return this.columnFINVATTR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CTRCODEColumn {
+                get {
+                    return this.columnCTRCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CTRNAMEColumn {
+                get {
+                    return this.columnCTRNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FCFERIDColumn {
+                get {
+                    return this.columnFCFERID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FCFERNOColumn {
+                get {
+                    return this.columnFCFERNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FERNOColumn {
+                get {
+                    return this.columnFERNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi016Row this[int index] {
+                get {
+                    return ((Fdi016Row)(this.Rows[index]));
+                }
+            }
+            
+            public event Fdi016RowChangeEventHandler Fdi016RowChanging {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ep = ((Fdi016RowChangeEventHandler)(global::System.Delegate.Combine(this.ep, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ep = ((Fdi016RowChangeEventHandler)(global::System.Delegate.Remove(this.ep, value)));
+                }
+            }
+            
+            public event Fdi016RowChangeEventHandler Fdi016RowChanged {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.eq = ((Fdi016RowChangeEventHandler)(global::System.Delegate.Combine(this.eq, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.eq = ((Fdi016RowChangeEventHandler)(global::System.Delegate.Remove(this.eq, value)));
+                }
+            }
+            
+            public event Fdi016RowChangeEventHandler Fdi016RowDeleting {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.er = ((Fdi016RowChangeEventHandler)(global::System.Delegate.Combine(this.er, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.er = ((Fdi016RowChangeEventHandler)(global::System.Delegate.Remove(this.er, value)));
+                }
+            }
+            
+            public event Fdi016RowChangeEventHandler Fdi016RowDeleted {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.es = ((Fdi016RowChangeEventHandler)(global::System.Delegate.Combine(this.es, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.es = ((Fdi016RowChangeEventHandler)(global::System.Delegate.Remove(this.es, value)));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFdi016Row(Fdi016Row row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi016Row AddFdi016Row(string ENCODE, string ENNAME, double RSQTY, double RSAMT, System.DateTime APPVCDATE, System.DateTime FCFEDATE, System.DateTime ARDATE, string ARFILENO, string OPERCODE, string OPERATOR, string REVCODE, string REVIEWER, string FINVCODE, System.DateTime OPERDATE, System.DateTime REVDATE, string RECORDSTS, double RSQTYUSD, double RSAMTUSD, string FINVNAME, string FINVATTR, string CTRCODE, string CTRNAME, string FCFERID, int FCFERNO, int FERNO) {
+                Fdi016Row rowFdi016Row = ((Fdi016Row)(this.NewRow()));
+                rowFdi016Row.ItemArray = new object[] {
+                        ENCODE,
+                        ENNAME,
+                        RSQTY,
+                        RSAMT,
+                        APPVCDATE,
+                        FCFEDATE,
+                        ARDATE,
+                        ARFILENO,
+                        OPERCODE,
+                        OPERATOR,
+                        REVCODE,
+                        REVIEWER,
+                        FINVCODE,
+                        OPERDATE,
+                        REVDATE,
+                        RECORDSTS,
+                        RSQTYUSD,
+                        RSAMTUSD,
+                        FINVNAME,
+                        FINVATTR,
+                        CTRCODE,
+                        CTRNAME,
+                        FCFERID,
+                        FCFERNO,
+                        FERNO};
+                this.Rows.Add(rowFdi016Row);
+                return rowFdi016Row;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi016Row FindByENCODEFINVCODEFCFERNOFERNO(string ENCODE, string FINVCODE, int FCFERNO, int FERNO) {
+                return ((Fdi016Row)(this.Rows.Find(new object[] {
+                            ENCODE,
+                            FINVCODE,
+                            FCFERNO,
+                            FERNO})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Fdi016DataTable cln = ((Fdi016DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Fdi016DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnENCODE = base.Columns["ENCODE"];
+                this.columnENNAME = base.Columns["ENNAME"];
+                this.columnRSQTY = base.Columns["RSQTY"];
+                this.columnRSAMT = base.Columns["RSAMT"];
+                this.columnAPPVCDATE = base.Columns["APPVCDATE"];
+                this.columnFCFEDATE = base.Columns["FCFEDATE"];
+                this.columnARDATE = base.Columns["ARDATE"];
+                this.columnARFILENO = base.Columns["ARFILENO"];
+                this.columnOPERCODE = base.Columns["OPERCODE"];
+                this.columnOPERATOR = base.Columns["OPERATOR"];
+                this.columnREVCODE = base.Columns["REVCODE"];
+                this.columnREVIEWER = base.Columns["REVIEWER"];
+                this.columnFINVCODE = base.Columns["FINVCODE"];
+                this.columnOPERDATE = base.Columns["OPERDATE"];
+                this.columnREVDATE = base.Columns["REVDATE"];
+                this.columnRECORDSTS = base.Columns["RECORDSTS"];
+                this.columnRSQTYUSD = base.Columns["RSQTYUSD"];
+                this.columnRSAMTUSD = base.Columns["RSAMTUSD"];
+                this.columnFINVNAME = base.Columns["FINVNAME"];
+                this.columnFINVATTR = base.Columns["FINVATTR"];
+                this.columnCTRCODE = base.Columns["CTRCODE"];
+                this.columnCTRNAME = base.Columns["CTRNAME"];
+                this.columnFCFERID = base.Columns["FCFERID"];
+                this.columnFCFERNO = base.Columns["FCFERNO"];
+                this.columnFERNO = base.Columns["FERNO"];
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
