@@ -364,32 +364,32 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowChanged(e);
-				if ((this.Fdi017RowChanged != null)) {
-					this.Fdi017RowChanged(this, new Fdi017RowChangeEvent(((Fdi017Row)(e.Row)), e.Action));
+				if ((this.fdi017RowChangedHandler != null)) {
+					this.fdi017RowChangedHandler(this, new Fdi017RowChangeEvent(((Fdi017Row)(e.Row)), e.Action));
 				}
 			}
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowChanging(e);
-				if ((this.Fdi017RowChanging != null)) {
-					this.Fdi017RowChanging(this, new Fdi017RowChangeEvent(((Fdi017Row)(e.Row)), e.Action));
+				if ((this.fdi017RowChangingHandler != null)) {
+					this.fdi017RowChangingHandler(this, new Fdi017RowChangeEvent(((Fdi017Row)(e.Row)), e.Action));
 				}
 			}
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowDeleted(e);
-				if ((this.Fdi017RowDeleted != null)) {
-					this.Fdi017RowDeleted(this, new Fdi017RowChangeEvent(((Fdi017Row)(e.Row)), e.Action));
+				if ((this.fdi017RowDeletedHandler != null)) {
+					this.fdi017RowDeletedHandler(this, new Fdi017RowChangeEvent(((Fdi017Row)(e.Row)), e.Action));
 				}
 			}
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowDeleting(e);
-				if ((this.Fdi017RowDeleting != null)) {
-					this.Fdi017RowDeleting(this, new Fdi017RowChangeEvent(((Fdi017Row)(e.Row)), e.Action));
+				if ((this.fdi017RowDeletingHandler != null)) {
+					this.fdi017RowDeletingHandler(this, new Fdi017RowChangeEvent(((Fdi017Row)(e.Row)), e.Action));
 				}
 			}
 			
