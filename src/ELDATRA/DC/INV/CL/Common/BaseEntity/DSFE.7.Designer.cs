@@ -529,6 +529,136 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
 				this.Rows.Add(rowFdi017aRow);
 				return rowFdi017aRow;
 			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public Fdi017aRow FindByENCODEFCFERNOVPFNO(string ENCODE, int FCFERNO, string VPFNO) {
+				return ((Fdi017aRow)(this.Rows.Find(new object[] {
+							ENCODE,
+							FCFERNO,
+							VPFNO})));
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public virtual global::System.Collections.IEnumerator GetEnumerator() {
+				return this.Rows.GetEnumerator();
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public override global::System.Data.DataTable Clone() {
+				Fdi017aDataTable cln = ((Fdi017aDataTable)(base.Clone()));
+				cln.InitVars();
+				return cln;
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override global::System.Data.DataTable CreateInstance() {
+				return new Fdi017aDataTable();
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal void InitVars() {
+				this.columnENCODE = base.Columns["ENCODE"];
+				this.columnFCFERNO = base.Columns["FCFERNO"];
+				this.columnVPFNO = base.Columns["VPFNO"];
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			private void InitClass() {
+				this.columnENCODE = new global::System.Data.DataColumn("ENCODE", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnENCODE);
+				this.columnFCFERNO = new global::System.Data.DataColumn("FCFERNO", typeof(int), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnFCFERNO);
+				this.columnVPFNO = new global::System.Data.DataColumn("VPFNO", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnVPFNO);
+				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+								this.columnENCODE,
+								this.columnFCFERNO,
+								this.columnVPFNO}, true));
+				this.columnENCODE.AllowDBNull = false;
+				this.columnFCFERNO.AllowDBNull = false;
+				this.columnVPFNO.AllowDBNull = false;
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public Fdi017aRow NewFdi017aRow() {
+				return ((Fdi017aRow)(this.NewRow()));
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+				return new Fdi017aRow(builder);
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override global::System.Type GetRowType() {
+				return typeof(Fdi017aRow);
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+				base.OnRowChanged(e);
+				if ((this.Fdi017aRowChanged != null)) {
+					this.Fdi017aRowChanged(this, new Fdi017aRowChangeEvent(((Fdi017aRow)(e.Row)), e.Action));
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+				base.OnRowChanging(e);
+				if ((this.Fdi017aRowChanging != null)) {
+					this.Fdi017aRowChanging(this, new Fdi017aRowChangeEvent(((Fdi017aRow)(e.Row)), e.Action));
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+				base.OnRowDeleted(e);
+				if ((this.Fdi017aRowDeleted != null)) {
+					this.Fdi017aRowDeleted(this, new Fdi017aRowChangeEvent(((Fdi017aRow)(e.Row)), e.Action));
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+				base.OnRowDeleting(e);
+				if ((this.Fdi017aRowDeleting != null)) {
+					this.Fdi017aRowDeleting(this, new Fdi017aRowChangeEvent(((Fdi017aRow)(e.Row)), e.Action));
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public void RemoveFdi017aRow(Fdi017aRow row) {
+				this.Rows.Remove(row);
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+				global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+				global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+				DSFE ds = new DSFE();
+				xs.Add(ds.GetSchemaSerializable());
+				global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+				any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+				any1.MinOccurs = new decimal(0);
+				any1.MaxOccurs = decimal.MaxValue;
+				any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+				sequence.Items.Add(any1);
+				global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+				any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+				any2.MinOccurs = new decimal(1);
+				any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+				sequence.Items.Add(any2);
+				global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+				attribute1.Name = "namespace";
+				attribute1.FixedValue = ds.Namespace;
+				type.Attributes.Add(attribute1);
+				global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+				attribute2.Name = "tableTypeName";
+				attribute2.FixedValue = "Fdi017aDataTable";
+				type.Attributes.Add(attribute2);
+				type.Particle = sequence;
+				return type;
+			}
 		}
 	}
 }
