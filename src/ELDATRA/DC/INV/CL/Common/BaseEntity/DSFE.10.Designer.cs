@@ -189,32 +189,32 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.gf != null)) {
-                    this.gf(this, new Fdi018RowChangeEvent(((Fdi018Row)(e.Row)), e.Action));
+                if ((this.Fdi018RowChangedEvent != null)) {
+                    this.Fdi018RowChangedEvent(this, new Fdi018RowChangeEvent(((Fdi018Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ge != null)) {
-                    this.ge(this, new Fdi018RowChangeEvent(((Fdi018Row)(e.Row)), e.Action));
+                if ((this.Fdi018RowChangingEvent != null)) {
+                    this.Fdi018RowChangingEvent(this, new Fdi018RowChangeEvent(((Fdi018Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.gh != null)) {
-                    this.gh(this, new Fdi018RowChangeEvent(((Fdi018Row)(e.Row)), e.Action));
+                if ((this.Fdi018RowDeletedEvent != null)) {
+                    this.Fdi018RowDeletedEvent(this, new Fdi018RowChangeEvent(((Fdi018Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.gg != null)) {
-                    this.gg(this, new Fdi018RowChangeEvent(((Fdi018Row)(e.Row)), e.Action));
+                if ((this.Fdi018RowDeletingEvent != null)) {
+                    this.Fdi018RowDeletingEvent(this, new Fdi018RowChangeEvent(((Fdi018Row)(e.Row)), e.Action));
                 }
             }
             

@@ -1034,9 +1034,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             }
             
             /// <summary>
-            /// Optional decimal. This row has no IsREMITAMT1Null helper, so a DBNull value can only
-            /// be detected by catching StrongTypingException or by calling IsNull on the column
-            /// directly.
+            /// Optional decimal. Test it with IsREMITAMT1Null before reading; a DBNull value throws
+            /// StrongTypingException.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal REMITAMT1 {
@@ -1054,8 +1053,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             }
             
             /// <summary>
-            /// Optional string, also without a typed null helper in this row. Test the column with
-            /// IsNull before reading.
+            /// Optional string. Test it with IsREFNONull before reading.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string REFNO {
@@ -1073,7 +1071,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             }
             
             /// <summary>
-            /// Optional decimal without a typed null helper in this row.
+            /// Optional decimal. Test it with IsREINVAMT1Null before reading.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal REINVAMT1 {
@@ -1091,7 +1089,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             }
             
             /// <summary>
-            /// Optional string without a typed null helper in this row.
+            /// Optional string. Test it with IsVFDNONull before reading.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VFDNO {
@@ -1122,8 +1120,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             }
             
             /// <summary>
-            /// USD value of REMITAMT1. It is nullable and has no helper here, so use IsNull on its
-            /// column.
+            /// USD value of REMITAMT1. It is nullable; test it with IsREMIT1USDNull before reading.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal REMIT1USD {
@@ -1141,7 +1138,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             }
             
             /// <summary>
-            /// USD value of REINVAMT1. It is nullable, with the same helper gap as REMIT1USD.
+            /// USD value of REINVAMT1. It is nullable; test it with IsREINV1USDNull before reading.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal REINV1USD {
@@ -1314,6 +1311,66 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetACCREINVAMTNull() {
                 this[this.tableFdi018.ACCREINVAMTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREMITAMT1Null() {
+                return this.IsNull(this.tableFdi018.REMITAMT1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREMITAMT1Null() {
+                this[this.tableFdi018.REMITAMT1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREFNONull() {
+                return this.IsNull(this.tableFdi018.REFNOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREFNONull() {
+                this[this.tableFdi018.REFNOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREINVAMT1Null() {
+                return this.IsNull(this.tableFdi018.REINVAMT1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREINVAMT1Null() {
+                this[this.tableFdi018.REINVAMT1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVFDNONull() {
+                return this.IsNull(this.tableFdi018.VFDNOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVFDNONull() {
+                this[this.tableFdi018.VFDNOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREMIT1USDNull() {
+                return this.IsNull(this.tableFdi018.REMIT1USDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREMIT1USDNull() {
+                this[this.tableFdi018.REMIT1USDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREINV1USDNull() {
+                return this.IsNull(this.tableFdi018.REINV1USDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREINV1USDNull() {
+                this[this.tableFdi018.REINV1USDColumn] = global::System.Convert.DBNull;
             }
         }
     }
