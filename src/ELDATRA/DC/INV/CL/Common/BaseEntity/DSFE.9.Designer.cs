@@ -344,8 +344,76 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Fdi020DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columnENCODE;
+            
+            private global::System.Data.DataColumn columnCRAMT;
+            
+            private global::System.Data.DataColumn columnENNAME;
+            
+            private global::System.Data.DataColumn columnHANDLEPLAN;
+            
+            private global::System.Data.DataColumn columnREINVAMT;
+            
+            private global::System.Data.DataColumn columnREMITAMT;
+            
+            private global::System.Data.DataColumn columnACCCOAMT;
+            
+            private global::System.Data.DataColumn columnACCREINVAMT;
+            
+            private global::System.Data.DataColumn columnSEQNO;
+            
+            private global::System.Data.DataColumn columnREMITAMT1;
+            
+            private global::System.Data.DataColumn columnREFNO;
+            
+            private global::System.Data.DataColumn columnREINVAMT2;
+            
+            private global::System.Data.DataColumn columnVFDNO;
+            
+            private global::System.Data.DataColumn columnFINVCODE;
+            
+            private global::System.Data.DataColumn columnDATE;
+            
+            private global::System.Data.DataColumn columnREMITUSD;
+            
+            private global::System.Data.DataColumn columnREINVUSD;
+            
+            private global::System.Data.DataColumn columnFINVNAME;
+            
+            private global::System.Data.DataColumn columnFINVATTR;
+            
+            private global::System.Data.DataColumn columnCTRCODE;
+            
+            private global::System.Data.DataColumn columnCTRNAME;
+            
+            private global::System.Data.DataColumn columnFERNO;
+            
+            private global::System.Data.DataColumn columnAUTHDATE;
+            
+            private Fdi020RowChangeEventHandler ga;
+            
+            private Fdi020RowChangeEventHandler gb;
+            
+            private Fdi020RowChangeEventHandler gc;
+            
+            private Fdi020RowChangeEventHandler gd;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Fdi020DataTable() {
+                this.TableName = "Fdi020";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Fdi020DataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
