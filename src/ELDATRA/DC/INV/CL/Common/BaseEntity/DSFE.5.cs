@@ -994,9 +994,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity
                 {
                     try 
                     {
-                        // Throws StrongTypingException when the cell is DBNull. This row class has
-                        // no IsRRCQTYUSDNull, so catch the exception or test the column with
-                        // DataRow.IsNull.
+                        // Throws StrongTypingException when the cell is DBNull. Test
+                        // IsRRCQTYUSDNull first.
                         return ((double)(this[this.tableFdi010a.RRCQTYUSDColumn]));
                     }
                     catch (InvalidCastException e) 
@@ -1017,8 +1016,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity
                 {
                     try 
                     {
-                        // Throws StrongTypingException when the cell is DBNull. This row class has
-                        // no IsRRCAMTUSDNull helper.
+                        // Throws StrongTypingException when the cell is DBNull. Test
+                        // IsRRCAMTUSDNull first.
                         return ((double)(this[this.tableFdi010a.RRCAMTUSDColumn]));
                     }
                     catch (InvalidCastException e) 
@@ -1040,8 +1039,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity
                     try 
                     {
                         // Throws StrongTypingException when the cell is DBNull. CP1USD through
-                        // CP6USD have no Is/Set null helpers in this row class; test the column
-                        // with DataRow.IsNull if needed.
+                        // CP6USD each have IsXxxNull/SetXxxNull helpers; test those first.
                         return ((double)(this[this.tableFdi010a.CP1USDColumn]));
                     }
                     catch (InvalidCastException e) 
@@ -1230,8 +1228,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity
                 {
                     try 
                     {
-                        // Throws StrongTypingException when the cell is DBNull. This row class
-                        // defines no IsAUTHDATENull helper.
+                        // Throws StrongTypingException when the cell is DBNull. Test
+                        // IsAUTHDATENull first.
                         return ((System.DateTime)(this[this.tableFdi010a.AUTHDATEColumn]));
                     }
                     catch (InvalidCastException e) 
@@ -1252,8 +1250,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity
                 {
                     try 
                     {
-                        // Throws StrongTypingException when the cell is DBNull. This row class
-                        // defines no IsAUTHNONull helper.
+                        // Throws StrongTypingException when the cell is DBNull. Test
+                        // IsAUTHNONull first.
                         return ((string)(this[this.tableFdi010a.AUTHNOColumn]));
                     }
                     catch (InvalidCastException e) 

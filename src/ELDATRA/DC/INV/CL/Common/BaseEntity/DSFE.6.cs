@@ -894,8 +894,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             
             /// <summary>
             /// The USD figures, VRCAMTUSD, VRCQTYUSD and CI1USD through CI15USD, are each optional
-            /// doubles. Note that no CI2USD column exists in this row, so the sequence goes from
-            /// CI1USD straight to CI3USD.
+            /// doubles. CI2USD is declared in another part of this row class, so here the sequence
+            /// goes from CI1USD straight to CI3USD.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double VRCAMTUSD {

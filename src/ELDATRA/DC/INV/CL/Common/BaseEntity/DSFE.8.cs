@@ -9,7 +9,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
 	public partial class DSFE : global::System.Data.DataSet
 	{
 		/// <summary>
-		/// Every row-change event the dataset raises for its tables uses one of these delegates.
+		/// The row-change event delegates of tables Fdi016 to Fdi020; those of the other tables
+		/// stand with the DataSet-level code in DSFE.18.Designer.cs.
 		/// Each one takes the sender and the matching per-table row-change argument type.
 		/// </summary>
 		public delegate void Fdi016RowChangeEventHandler(object sender, Fdi016RowChangeEvent e);
