@@ -1,5 +1,9 @@
 namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
     public partial class DSFE : global::System.Data.DataSet {
+    /// <summary>
+    ///Represents strongly named DataRow class.
+    ///</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class Fdi006Row : global::System.Data.DataRow {
 
         private Fdi006DataTable tableFdi006;
