@@ -1,8 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
-using System.Linq;
-using System.Xml.Serialization;
 using Xunit;
 
 namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests

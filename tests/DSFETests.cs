@@ -1,17 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
-using System.Linq;
-using System.Reflection;
-using System.Xml.Serialization;
 using Xunit;
 
 namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
 {
     public class DSFETests
     {
-        private static readonly DateTime Day = new DateTime(2026, 3, 1);
+        private static readonly DateTime Day = TypedDataSetChecks.Day;
 
         private static readonly string[] TableNames =
         {
@@ -20,55 +16,6 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             "Fdi016", "Fdi017", "Fdi017a", "Fdi017b", "Fdi017c", "Fdi017d", "Fdi017e", "Fdi017f", "Fdi017g",
             "Fdi018", "Fdi019", "Fdi020"
         };
-
-        // Records "<event class> <event> <action>" and the row of each typed event a table raises.
-        private sealed class EventRecorder
-        {
-            private readonly string kind;
-            private readonly List<string> seen;
-            private readonly List<object> rows;
-
-            private EventRecorder(string kind, List<string> seen, List<object> rows)
-            {
-                this.kind = kind;
-                this.seen = seen;
-                this.rows = rows;
-            }
-
-            public void Handle(object sender, EventArgs e)
-            {
-                seen.Add(e.GetType().Name + " " + kind + " " + e.GetType().GetProperty("Action").GetValue(e));
-                rows.Add(e.GetType().GetProperty("Row").GetValue(e));
-            }
-
-            public static void Attach(DataTable table, string name, List<string> seen, List<object> rows)
-            {
-                foreach (string kind in new[] { "Changing", "Changed", "Deleting", "Deleted" })
-                {
-                    EventInfo ev = table.GetType().GetEvent(name + "Row" + kind);
-                    ev.AddEventHandler(table, Delegate.CreateDelegate(ev.EventHandlerType,
-                        new EventRecorder(kind, seen, rows), typeof(EventRecorder).GetMethod(nameof(Handle))));
-                }
-            }
-        }
-
-        // A new row with a value in every column that refuses DBNull.
-        private static DataRow FilledRow(DataTable table)
-        {
-            DataRow row = table.NewRow();
-            foreach (DataColumn c in table.Columns)
-            {
-                if (c.AllowDBNull)
-                    continue;
-                if (c.DataType == typeof(string)) row[c] = "X";
-                else if (c.DataType == typeof(int)) row[c] = 1;
-                else if (c.DataType == typeof(double)) row[c] = 1.5;
-                else if (c.DataType == typeof(decimal)) row[c] = 1.5m;
-                else if (c.DataType == typeof(DateTime)) row[c] = Day;
-                else throw new InvalidOperationException(c.DataType.Name);
-            }
-            return row;
-        }
 
         private static DSFE Filled()
         {
@@ -95,13 +42,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
 
         private static void AssertTypedTables(DSFE ds)
         {
-            Assert.Equal(TableNames, ds.Tables.Cast<DataTable>().Select(t => t.TableName).ToArray());
-            foreach (string name in TableNames)
-            {
-                DataTable table = (DataTable)typeof(DSFE).GetProperty(name).GetValue(ds);
-                Assert.Same(ds.Tables[name], table);
-                Assert.Equal(name + "DataTable", table.GetType().Name);
-            }
+            TypedDataSetChecks.AssertTypedTables(ds, TableNames);
         }
 
         [Fact]
@@ -109,35 +50,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         {
             DSFE ds = new DSFE();
             Assert.Equal(("DSFE", "http://tempuri.org/DSFE.xsd"), (ds.DataSetName, ds.Namespace));
-            AssertTypedTables(ds);
-            foreach (string name in TableNames)
-            {
-                DataTable table = ds.Tables[name];
-                Type rowType = typeof(DSFE).GetNestedType(name + "Row");
-                Assert.IsType(rowType, table.NewRow());
-                foreach (DataColumn c in table.Columns)
-                {
-                    // the column's type is the Row property's, and it takes DBNull where the Row has IsXxxNull
-                    Assert.Equal(rowType.GetProperty(c.ColumnName).PropertyType, c.DataType);
-                    Assert.Equal(rowType.GetMethod("Is" + c.ColumnName + "Null") != null, c.AllowDBNull);
-                }
-                Assert.Equal(rowType.GetProperties().Count(p => p.DeclaringType == rowType), table.Columns.Count);
-
-                // a table cloned alone keeps its class, name and columns
-                DataTable clone = table.Clone();
-                Assert.IsType(table.GetType(), clone);
-                Assert.Equal((name, table.Columns.Count), (clone.TableName, clone.Columns.Count));
-
-                List<string> seen = new List<string>();
-                List<object> rows = new List<object>();
-                EventRecorder.Attach(table, name, seen, rows);
-                DataRow row = FilledRow(table);
-                table.Rows.Add(row);
-                row.Delete();
-                string ev = name + "RowChangeEvent ";
-                Assert.Equal(new[] { ev + "Changing Add", ev + "Changed Add", ev + "Deleting Delete", ev + "Deleted Delete" }, seen);
-                Assert.All(rows, r => Assert.Same(row, r));
-            }
+            TypedDataSetChecks.AssertEveryTable(ds, TableNames);
         }
 
         [Fact]
@@ -158,10 +71,10 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             ds.Fdi018.Fdi018RowDeleting += (s, e) => seen.Add("018 Deleting " + e.Action);
             ds.Fdi018.Fdi018RowDeleted += (s, e) => seen.Add("018 Deleted " + e.Action);
 
-            DSFE.Fdi006aRow fdi006a = (DSFE.Fdi006aRow)FilledRow(ds.Fdi006a);
+            DSFE.Fdi006aRow fdi006a = (DSFE.Fdi006aRow)TypedDataSetChecks.FilledRow(ds.Fdi006a);
             fdi006a.ENCODE = "E006";
             ds.Fdi006a.AddFdi006aRow(fdi006a);
-            DSFE.Fdi017Row fdi017 = (DSFE.Fdi017Row)FilledRow(ds.Fdi017);
+            DSFE.Fdi017Row fdi017 = (DSFE.Fdi017Row)TypedDataSetChecks.FilledRow(ds.Fdi017);
             ds.Fdi017.AddFdi017Row(fdi017);
             DSFE.Fdi018Row fdi018 = ds.Fdi018.AddFdi018Row("E001", "Name", "Inv", "A", "S1", "Safe", Day, 1m, 2m, "P", Day, 3m,
                 "F01", 4m, 5m, "R1", 6m, "VF", Day, 7m, 8m, "FName", "A", "156", "China", 1, 1, "I01");
@@ -228,7 +141,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             ds.Fdi017g.AddFdi017gRow("E001", 2, "Cert", "C02", "USD", "US Dollar", 200, 28);
             ds.Fdi004.AddFdi004Row("E001", "I01", "Inv", "A", null, null, 1, 0.5, 0.5, 1);
             ds.Fdi004.AddFdi004Row("E001", "I02", "Inv2", "A", "156", "China", 1, 0.5, 0.5, 1);
-            DSFE.Fdi013Row fdi013 = (DSFE.Fdi013Row)FilledRow(ds.Fdi013);
+            DSFE.Fdi013Row fdi013 = (DSFE.Fdi013Row)TypedDataSetChecks.FilledRow(ds.Fdi013);
             (fdi013.ENCODE, fdi013.FINVCODE, fdi013.FERNO, fdi013.INVCODE) = ("E001", "F01", 3, "I01");
             ds.Fdi013.AddFdi013Row(fdi013);
 
@@ -240,7 +153,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
 
             Assert.Throws<ConstraintException>(() => ds.Fdi017g.AddFdi017gRow("E001", 2, "Other", "C01", "EUR", "Euro", 1, 1));
             Assert.Throws<ConstraintException>(() => ds.Fdi004.AddFdi004Row("E001", "I01", "X", "B", null, null, 0, 0, 0, 0));
-            DSFE.Fdi013Row again = (DSFE.Fdi013Row)FilledRow(ds.Fdi013);
+            DSFE.Fdi013Row again = (DSFE.Fdi013Row)TypedDataSetChecks.FilledRow(ds.Fdi013);
             (again.ENCODE, again.FINVCODE, again.FERNO, again.INVCODE) = ("E001", "F01", 3, "I01");
             Assert.Throws<ConstraintException>(() => ds.Fdi013.AddFdi013Row(again));
         }
@@ -248,10 +161,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         [Fact]
         public void WriteXmlWithSchemaAndReadXmlKeepTheTypedRows()
         {
-            StringWriter text = new StringWriter();
-            Filled().WriteXml(text, XmlWriteMode.WriteSchema);
-            DSFE read = new DSFE();
-            read.ReadXml(new StringReader(text.ToString()));
+            DSFE read = TypedDataSetChecks.ThroughXml(Filled());
             AssertTypedTables(read);
             AssertFilled(read);
         }
@@ -259,10 +169,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         [Fact]
         public void XmlSerializerRoundTripsTheDataSet()
         {
-            XmlSerializer serializer = new XmlSerializer(typeof(DSFE));
-            StringWriter text = new StringWriter();
-            serializer.Serialize(text, Filled());
-            DSFE read = (DSFE)serializer.Deserialize(new StringReader(text.ToString()));
+            DSFE read = TypedDataSetChecks.ThroughXmlSerializer(Filled());
             AssertTypedTables(read);
             AssertFilled(read);
         }

@@ -28,7 +28,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         }
 
         // Walks every table of a new DataSet: its NewRow is the typed Row, each column has the type of
-        // the Row's property and takes DBNull where the Row has IsXxxNull, the primary key is what its
+        // the Row's property and takes DBNull where the Row has IsXxxNull, the Row has a property for
+        // each column and no more, a clone keeps the table's class and columns, the primary key is what its
         // FindBy names, each typed event fires once for its own action, and the table alone goes
         // through XmlSerializer with the schema of its GetTypedTableSchema.
         public static void AssertEveryTable(DataSet ds, string[] names)
@@ -46,6 +47,12 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
                     Assert.Equal(rowType.GetProperty(c.ColumnName).PropertyType, c.DataType);
                     Assert.True(rowType.GetMethod("Is" + c.ColumnName + "Null") != null == c.AllowDBNull, name + "." + c.ColumnName);
                 }
+                Assert.Equal(rowType.GetProperties().Count(p => p.DeclaringType == rowType), table.Columns.Count);
+
+                // a table cloned alone keeps its class, name and columns
+                DataTable clone = table.Clone();
+                Assert.IsType(table.GetType(), clone);
+                Assert.Equal((name, table.Columns.Count), (clone.TableName, clone.Columns.Count));
 
                 MethodInfo findBy = table.GetType().GetMethods().SingleOrDefault(m => m.Name.StartsWith("FindBy"));
                 Assert.Equal(findBy == null ? new string[0] : findBy.GetParameters().Select(p => p.Name).ToArray(),
