@@ -28,7 +28,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.BEAN
         {
             if (list != null)
             {
-                this.pageSize = 0;
+                this.pageSize = list.Count > 0 ? list.Count : DEFAULT_PAGE_SIZE;
                 this.start = 0;
                 this.totalCount = list.Count;
                 this.data = list;
