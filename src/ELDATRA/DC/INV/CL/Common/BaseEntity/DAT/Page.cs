@@ -32,9 +32,6 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.DAT {
                 // 15, start 0, count 0.
                 if (data != null)
                 {
-                    // pageSize 0 means one unpaged list; TotalPageCount and CurrentPageNo divide
-                    // by pageSize, so PageSize must be set above 0 before reading them.
-                    this.pageSize = 0;
                     this.start = 0;
                     if (data == null)
                     {
@@ -47,6 +44,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.DAT {
                         this.totalCount = (data as System.Data.DataTable).Rows.Count;
                     }
                     this.data = data; 
+                    // One unpaged list: all its rows stand on a single page.
+                    this.pageSize = this.totalCount > 0 ? (int)this.totalCount : DEFAULT_PAGE_SIZE;
                 }
             }
 
