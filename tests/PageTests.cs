@@ -11,12 +11,16 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
         {
             public ListPage(int start, long totalSize, int pageSize, List<int> data)
                 : base(start, totalSize, pageSize, data) { }
+
+            public ListPage(List<int> data) : base(data) { }
         }
 
         private class TablePage : DAT.Page<DataTable>
         {
             public TablePage(int start, long totalSize, int pageSize, DataTable data)
                 : base(start, totalSize, pageSize, data) { }
+
+            public TablePage(DataTable data) : base(data) { }
         }
 
         [Fact]
@@ -57,6 +61,28 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             TablePage exact = new TablePage(DAT.Page<DataTable>.getStartOfPage(2, 15), 30, 15, table);
             Assert.Equal(2, exact.TotalPageCount);
             Assert.False(exact.hasNextPage());
+        }
+
+        [Fact]
+        public void AWholeListIsOnePage()
+        {
+            ListPage list = new ListPage(Enumerable.Range(0, 31).ToList());
+            Assert.Equal(1, list.TotalPageCount);
+            Assert.Equal(1, list.CurrentPageNo);
+            Assert.False(list.hasNextPage());
+
+            DataTable table = new DataTable();
+            table.Columns.Add("N", typeof(int));
+            table.Rows.Add(1);
+            table.Rows.Add(2);
+            TablePage whole = new TablePage(table);
+            Assert.Equal(1, whole.TotalPageCount);
+            Assert.Equal(1, whole.CurrentPageNo);
+            Assert.False(whole.hasNextPage());
+
+            ListPage empty = new ListPage(new List<int>());
+            Assert.Equal(0, empty.TotalPageCount);
+            Assert.Equal(1, empty.CurrentPageNo);
         }
     }
 }
