@@ -10,7 +10,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
 	{
 		/// <summary>
 		/// The row-change event delegates of tables Fdi016 to Fdi020; those of the other tables
-		/// stand with the DataSet-level code in DSFE.18.Designer.cs.
+		/// stand with the DataSet-level code in DSFE.DataSet.RowChangeEvents.Designer.cs.
 		/// Each one takes the sender and the matching per-table row-change argument type.
 		/// </summary>
 		public delegate void Fdi016RowChangeEventHandler(object sender, Fdi016RowChangeEvent e);
