@@ -1,54 +1,83 @@
+using System;
+
 namespace com.dc.countryOut.fe.entity
 {
     /// <summary>
-    /// Key of project number and FERNO; defaults are null and 0.
+    /// Serializable funding record keyed by an Odi043Id. It stores amounts in original currency and
+    /// in USD, both as funded (FNC) and as booked (BOOK).
     /// </summary>
-    [System.Serializable]
-    public class Odi043Id
+    [Serializable]
+    public class Odi043
     {
-        private string prjno;
-
-        public string PRJNO
+        private string enname;
+        /// <summary>
+        /// FNCNO and FNCNO2 are separate ints that both default to 0. Nothing orders or links them.
+        /// </summary>
+        private int fncno;
+        private int fncno2;
+        private string fncname;
+        /// <summary>
+        /// Each amount is paired with a USD twin stored on its own. Nothing here derives one from
+        /// the other.
+        /// </summary>
+        private double fncamt;
+        /// <summary>
+        /// FNCDATE reads as DateTime.MinValue when unset.
+        /// </summary>
+        private DateTime fncdate;
+        private double fncamtusd;
+        private double bookamt;
+        private double bookamtusd;
+        private Odi043Id id = new Odi043Id();
+        public Odi043Id ID
         {
-            set { prjno = value; }
-            get { return prjno; }
+            get { return id; }
+            set { id = value; }
         }
-        private int ferno;
-
-        public int FERNO
+        public string ENNAME
         {
-            set { ferno = value; }
-            get { return ferno; }
+            get { return enname; }
+            set { enname = value; }
         }
-    }
-
-
-    /// <summary>
-    /// Key of project number, FERNO and INVCODE; all three together name one row.
-    /// </summary>
-    [System.Serializable]
-    public class Odi041hId
-    {
-        private string prjno;
-
-        public string PRJNO
+        public int FNCNO
         {
-            set { prjno = value; }
-            get { return prjno; }
+            get { return fncno; }
+            set { fncno = value; }
         }
-        private int ferno;
-
-        public int FERNO
+        public int FNCNO2
         {
-            set { ferno = value; }
-            get { return ferno; }
+            get { return fncno2; }
+            set { fncno2 = value; }
         }
-        private string invcode;
-
-        public string INVCODE
+        public string FNCNAME
         {
-            set { invcode = value; }
-            get { return invcode; }
+            get { return fncname; }
+            set { fncname = value; }
+        }
+        public double FNCAMT
+        {
+            get { return fncamt; }
+            set { fncamt = value; }
+        }
+        public DateTime FNCDATE
+        {
+            get { return fncdate; }
+            set { fncdate = value; }
+        }
+        public double FNCAMTUSD
+        {
+            get { return fncamtusd; }
+            set { fncamtusd = value; }
+        }
+        public double BOOKAMT
+        {
+            get { return bookamt; }
+            set { bookamt = value; }
+        }
+        public double BOOKAMTUSD
+        {
+            get { return bookamtusd; }
+            set { bookamtusd = value; }
         }
     }
 }
