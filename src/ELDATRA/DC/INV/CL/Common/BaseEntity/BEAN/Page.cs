@@ -86,8 +86,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.BEAN
                     return 0;
                 else
                 {
-                    long mod = totalCount % pageSize;
-                    if (mod > 0)
+                    if (totalCount % pageSize > 0)
                         return totalCount / pageSize + 1;
                     else
                         return totalCount / pageSize;
