@@ -1,8 +1,6 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Xml.Serialization;
 using com.dc.countryIn.auth.entity;
 using Xunit;
 
@@ -10,14 +8,6 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
 {
     public class EntityTests
     {
-        private static T ThroughXmlSerializer<T>(T value)
-        {
-            XmlSerializer serializer = new XmlSerializer(value.GetType());
-            StringWriter text = new StringWriter();
-            serializer.Serialize(text, value);
-            return (T)serializer.Deserialize(new StringReader(text.ToString()));
-        }
-
         [Fact]
         public void EntityFilledThroughItsKeyRoundTripsThroughXmlSerializer()
         {
@@ -28,7 +18,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
             quota.AMT = 1500.25;
             quota.SEQNO = 2;
 
-            Fdi050a copy = ThroughXmlSerializer(quota);
+            Fdi050a copy = TypedDataSetChecks.ThroughXmlSerializer(quota);
 
             Assert.Equal("VPF2026000001", copy.ID.VPFNO);
             Assert.Equal("EN0000001", copy.ID.ENCODE);
@@ -51,7 +41,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.Tests
                 object entity = Activator.CreateInstance(type);
                 foreach (PropertyInfo key in type.GetProperties().Where(p => p.Name == "ID"))
                     Assert.True(key.GetValue(entity) != null, type + ".ID is not created with the entity");
-                Assert.IsType(type, ThroughXmlSerializer(entity));
+                Assert.IsType(type, TypedDataSetChecks.ThroughXmlSerializer(entity));
             }
         }
 
