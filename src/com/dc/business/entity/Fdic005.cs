@@ -15,8 +15,9 @@ namespace com.dc.business.entity
         /// </summary>
         private string lastckyear;
         /// <summary>
-        /// Fields fall into groups by prefix: I, R and B each repeat names such as CRC, TS, RC,
-        /// DRAW, PROFIT, DEBT and OTHER. The class does not enforce any sum or relation among them.
+        /// Fields fall into groups by prefix: R and B each repeat names such as CRC, TS, RC, DRAW,
+        /// PROFIT and OTHER, and I holds US, DIV, CAP, EARN, DEBT, TAX and OTHER. The class does not
+        /// enforce any sum or relation among them.
         /// </summary>
         private double iusamt;
         private double idivamt;
@@ -72,7 +73,7 @@ namespace com.dc.business.entity
         /// </summary>
         private double totalfcr;
         /// <summary>
-        /// The ES-suffixed figures follow the same T, R and B prefix pattern as the groups above,
+        /// The ES-suffixed figures take T, R and B prefixes (TESAMT, RESAMT, BESAMT),
         /// with no link enforced between them.
         /// </summary>
         private double tesamt;

@@ -3,7 +3,7 @@ using System;
 namespace com.dc.system.entity
 {
 	/// <summary>
-	/// BseOrgUser entity.
+	/// BSEOrgUser entity.
 	/// </summary>
 	[Serializable]
 	public class BSEOrgUser {

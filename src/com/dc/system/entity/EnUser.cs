@@ -22,8 +22,8 @@ namespace com.dc.system.entity
         /// </summary>
         private string usrcode;
         /// <summary>
-        /// The property names USERCODE and USERSTS differ from their backing fields usrcode and
-        /// usrsts, so searches by field name miss the property.
+        /// The property names USERCODE, USERNAME and USERSTS differ from their backing fields
+        /// usrcode, usrname and usrsts, so searches by field name miss the property.
         /// </summary>
         public string USERCODE { get {return usrcode; } set {usrcode = value; } }
 

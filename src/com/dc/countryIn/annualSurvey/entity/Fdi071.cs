@@ -1519,8 +1519,8 @@ namespace com.dc.countryIn.annualSurvey.entity
         /// </summary>
         public double SZ063
         {
-            // The explicit 0.0 initialiser equals the default for double. It was added last and
-            // sits outside the numbered sequence's pairing.
+            // The explicit 0.0 initialiser equals the default for double. It sits outside the
+            // numbered sequence's A/B pairing.
             get { return sz063; }
             set { sz063 = value; }
         }

@@ -293,7 +293,7 @@ namespace com.dc.countryIn.annualSurvey.entity
         public string REMARK { get { return this.remark; } set { this.remark = value; } }
 
         /// <summary>
-        /// FZ033A and FZ034A/B are declared here rather than in numeric order. Callers bind by
+        /// FZ033A/B and FZ034A/B are declared here rather than in numeric order. Callers bind by
         /// name, so the position does not matter.
         /// </summary>
         public double FZ033B { get { return this.fz033b; } set { this.fz033b = value; } }

@@ -21,7 +21,7 @@ namespace com.dc.countryIn.auth.entity
         private string acctype;
         private string cur;
         /// <summary>
-        /// AMT is a string here, unlike the double AMT in the other records, so it is never parsed
+        /// AMT is a string here, as in Fdi031 and Fdi031z, so it is never parsed
         /// or range-checked in this class.
         /// </summary>
         private string amt;

@@ -307,8 +307,7 @@ namespace com.dc.countryIn.auth.entity
         /// </summary>
         public double AMT
         {
-            // Unlike the other properties, the amount properties do not use this., but they read
-            // and write the same fields.
+            // The amount properties do not use this., but they read and write the same fields.
             get { return amt; }
             set { amt = value; }
         }

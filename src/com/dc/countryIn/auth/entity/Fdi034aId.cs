@@ -24,7 +24,8 @@ namespace com.dc.countryIn.auth.entity
             set { finvcode = value; }
         }
         /// <summary>
-        /// The field is named VFPNO, while the auth records use VPFNO; the two names do not match.
+        /// The field is named VFPNO, as in the Fdi035a to Fdi040a keys, while Fdi034 and the main
+        /// auth records use VPFNO; the two names do not match.
         /// </summary>
         private string vfpno;
 

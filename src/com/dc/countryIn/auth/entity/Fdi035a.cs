@@ -10,7 +10,7 @@ namespace com.dc.countryIn.auth.entity
 	public class Fdi035a	{
 		
 		
-		#region Fdi035.Fdi035
+		#region Fdi035a
 		
 			
 		/// <summary>
@@ -42,8 +42,8 @@ namespace com.dc.countryIn.auth.entity
 		/// </summary>		
 		private int seqno;
 		/// <summary>
-		/// Unlike Fdi046a, the category code here lives in the key as a string (FINVCODE), and
-		/// SEQNO is a separate integer.
+		/// As in Fdi046a, the category code lives in the key as a string (FINVCODE), and SEQNO is a
+		/// separate integer.
 		/// </summary>
 		public int SEQNO
 		{
@@ -201,7 +201,7 @@ namespace com.dc.countryIn.auth.entity
 	{
 		
 		
-		#region Fdi035.Fdi035Id
+		#region Fdi035aId
 		
 			
 		/// <summary>

@@ -3,7 +3,7 @@ using System;
 namespace com.dc.countryIn.auth.entity
 {
     /// <summary>
-    /// Serializable composite key made of two strings and two ints. Equality is reference-based
+    /// Serializable composite key made of three strings and one int. Equality is reference-based
     /// because Equals and GetHashCode are not overridden.
     /// </summary>
     [Serializable]

@@ -82,8 +82,8 @@ namespace com.dc.countryIn.auth.entity
         /// </summary>		
         private int seqno;
         /// <summary>
-        /// An int here, while the matching category code in the key of the similar Fdi035aId record
-        /// is a string; values moved between the two need converting.
+        /// An int, as SEQNO is in the similar Fdi035a record; the category code is FINVCODE, a
+        /// string in the key.
         /// </summary>
         public int SEQNO
         {

@@ -188,8 +188,8 @@ namespace com.dc.countryIn.auth.entity
 		private double accamtusd=0.0;
 		
 		/// <summary>
-		/// The key is an int field named sequence, which is exposed as SEQUENCE rather than the
-		/// SEQNO name used in Fdi050a.
+		/// An int field named sequence, which is exposed as SEQUENCE rather than the SEQNO name used
+		/// in Fdi050a.
 		/// </summary>
 		private int sequence;
 		

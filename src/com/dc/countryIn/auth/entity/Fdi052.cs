@@ -199,8 +199,7 @@ namespace com.dc.countryIn.auth.entity
 		private String colorflg;
 
 		/// <summary>
-		/// Unlike the fields above it, this field has no summary comment, but its property VPFNAME
-		/// exposes it the same way as the rest.
+		/// Its property VPFNAME exposes it the same way as the rest.
 		/// </summary>
 		private String vpfname;
 

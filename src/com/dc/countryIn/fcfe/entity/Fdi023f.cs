@@ -23,7 +23,7 @@ namespace com.dc.countryIn.fcfe.entity
 		}
         
         /// <summary>
-        /// ENCODE is held here as well as in the key; nothing keeps the two equal.
+        /// AFCODE and ENCODE are plain columns; the key (AUDITNO, CDFNO) is in ID.
         /// </summary>
         private string afcode;//外商投资企业标志码
 		/// <summary>

@@ -8,8 +8,7 @@ namespace com.dc.countryIn.fe.entity{
 	{
 		#region Model
 		/// <summary>
-		/// This has the same shape as Fdi014Id but is a separate type, so instances of the two key
-		/// classes cannot be assigned to each other.
+		/// This key has two parts, ENCODE and FERNO.
 		/// </summary>
 		private string encode;
 		private int ferno;

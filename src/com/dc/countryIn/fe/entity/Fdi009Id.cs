@@ -23,8 +23,7 @@ namespace com.dc.countryIn.fe.entity
 		private int ferno;
 
         /// <summary>
-        /// This key has the same shape as Fdi013Id, with ENCODE, CINVCODE and FERNO; FERNO defaults
-        /// to 0.
+        /// This key has three parts, ENCODE, CINVCODE and FERNO; FERNO defaults to 0.
         /// </summary>
         public string ENCODE
 		{

@@ -10,8 +10,8 @@ namespace com.dc.countryIn.fe.entity
 	{
 	    #region Model
 			/// <summary>
-			/// Fields of the composite key. Equality of two keys depends on all four values
-			/// together.
+			/// Fields of the composite key. Equals and GetHashCode are not overridden, so two keys are
+			/// equal only as the same object.
 			/// </summary>
 			private string encode;// 企业代码
 			private string finvcode;// 利润汇出人身份代码

@@ -62,9 +62,8 @@ namespace com.dc.countryIn.fe.entity{
 		private double ci6usd;
 		private double ci7usd;
 		/// <summary>
-		/// CTRCODE sits between CI7USD and CI8USD. Any binary-serialized field order therefore
-		/// differs from the property order; keep field names stable, or saved data may no longer
-		/// load.
+		/// CTRCODE sits between CI7USD and CI8USD, in the fields as in the properties. Keep field
+		/// names stable, or saved binary data may no longer load.
 		/// </summary>
 		private string ctrcode;
 		private double ci8usd;

@@ -63,8 +63,8 @@ namespace com.dc.countryOut.auth.entity
 		private String opercode;
 		
 		/// <summary>
-		/// The field is spelled with a capital first letter so that it does not clash with the
-		/// OPERATOR property name.
+		/// The field is spelled with a capital first letter because lowercase operator is a C#
+		/// keyword.
 		/// </summary>
 		private String Operator;
 		

@@ -9,7 +9,7 @@ namespace com.dc.countryOut.auth.entity
 	public class Odi090
 	{
 		 /// <summary>
-		 /// Odi090 shares most of its members with Odi107. The differences are that it has SIGNNO,
+		 /// Odi090 shares most of its members with Odi107. Among the differences, it has SIGNNO,
 		 /// AMTSIG and ACCVPFNO, and it has no project fields.
 		 /// </summary>
 		 private string vpfno;

@@ -2,8 +2,7 @@ using System;
 namespace  com.dc.countryOut.auth.entity
 {
 	/// <summary>
-	/// This class is in the auth.entity namespace, unlike the fe.entity classes beside it, so users
-	/// need that namespace imported.
+	/// This class is in the auth.entity namespace, so users need that namespace imported.
 	/// </summary>
 	[Serializable]
 	public class Odi093 {

@@ -3,8 +3,8 @@ using System;
 namespace com.dc.countryOut.bank.entity
 {
     /// <summary>
-    /// Serializable bank filing record. Unlike most records here it has no separate Id object, and
-    /// its SSEQNO fields sit directly on the class.
+    /// Serializable bank filing record. Like the other bank records it has no separate Id object,
+    /// and its SSEQNO fields sit directly on the class.
     /// </summary>
     [Serializable]
     public class Odi110

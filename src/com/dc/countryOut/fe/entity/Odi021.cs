@@ -3,7 +3,7 @@ using System;
 namespace com.dc.countryOut.fe.entity
 {
     /// <summary>
-    /// This file declares the Odi021 record, while Odi021.cs holds its key Odi021Id. It is a
+    /// This file declares the Odi021 record, while Odi021Id.cs holds its key Odi021Id. It is a
     /// serializable limit record with operator and reviewer audit fields.
     /// </summary>
     [Serializable]

@@ -78,8 +78,8 @@ namespace com.dc.countryOut.fe.entity {
 
 		#region Methods to Set/Get Odi106Id
 		/// <summary>
-		/// This returns null if nothing has assigned a key yet, so callers must set it before
-		/// reading its parts.
+		/// The key object is created with the record, so this is null only if a caller sets it
+		/// to null.
 		/// </summary>
 		public com.dc.countryOut.fe.entity.Odi106Id ID
 		{
