@@ -1180,8 +1180,8 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
             {
                 get
                 {
-                    // SAFECODE has no guard, while HSAFECODE, APPERCODE and the review codes sit
-                    // alongside it with differing rules. Check which accessor is guarded before
+                    // SAFECODE and HSAFECODE have no guard, while APPERCODE and the review codes sit
+                    // alongside them with differing rules. Check which accessor is guarded before
                     // assuming a code column may be empty.
                     return ((string)(this[this.tableFdi034.SAFECODEColumn]));
                 }
@@ -1199,7 +1199,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity {
                     try
                     {
                         // APPERCODE and APPER are optional here as well, so check for DBNull
-                        // before reading them on rows without an applicant set.
+                        // before reading them on rows without an approver set.
                         return ((string)(this[this.tableFdi034.APPERCODEColumn]));
                     }
                     catch (global::System.InvalidCastException e)

@@ -130,7 +130,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.DAT {
              * 获取任一页第一条数据在结果集中的位置，页码从1开始.
              *
              * @param pageNo  页码.
-             * @return 该页第一条数据.
+             * @return 该页第一条数据的位置.
              */
             public static int getStartOfPage(int pageNo) {
                 return getStartOfPage(pageNo, DEFAULT_PAGE_SIZE);
@@ -141,7 +141,7 @@ namespace ELDATRA.DC.INV.CL.Common.BaseEntity.DAT {
              *
              * @param pageNo  页码.
              * @param pageSize  每页的数据行数.
-             * @return 该页第一条数据.
+             * @return 该页第一条数据的位置.
              */
             public static int getStartOfPage(int pageNo, int pageSize) {
                 // Pages start at 1, e.g. page 3 at 15 rows starts at row 30; page 0 or less gives
